@@ -1,0 +1,18 @@
+using System.Windows.Forms;
+using GSoule;
+
+namespace StoryTemplate
+{
+    /// <summary>
+    /// Empty placeholder type with no state, and its constructor does nothing.
+    /// </summary>
+    public class CStoryTemplate
+    {
+        #region コンストラクタ
+        public CStoryTemplate()
+        {
+        }
+
+        #endregion
+    }
+}
