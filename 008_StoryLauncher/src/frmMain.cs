@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
+using CodePack;
 
 
 namespace StoryLauncher
@@ -29,55 +30,12 @@ namespace StoryLauncher
         /// </summary>
         private static string getFileNameWithoutExtension( string strFileName )
         {
-            try
-            {
-                return System.IO.Path.GetFileNameWithoutExtension( strFileName );
-            } catch {
-                return "";
-            }
+            return CCodePack.getFileNameWithoutExtension( strFileName );
         }
         
         public static void setJumpList( bool bShowRecentCategory, bool bShowFrequentCategory, CJumpItem[] mJumpItems )
         {
-            System.Windows.Shell.JumpList jumpList1 = new System.Windows.Shell.JumpList();
-            
-            foreach( CJumpItem c in mJumpItems )
-            {
-                System.Windows.Shell.JumpTask j1 = new System.Windows.Shell.JumpTask();
-                j1.Title = c.Title;
-                // Empty fields are left unassigned so the JumpTask keeps its default. With no
-                // ApplicationPath the task launches the current executable.
-                if( c.CustomCategory != "" )
-                {
-                    j1.CustomCategory = c.CustomCategory;
-                }
-                if( c.ApplicationPath != "" )
-                {
-                    j1.ApplicationPath = c.ApplicationPath;
-                }
-                if( c.Arguments != "" )
-                {
-                    j1.Arguments = c.Arguments;
-                }
-                if( c.Description != "" )
-                {
-                    j1.Description = c.Description;
-                }
-                // IconResourceIndex is applied only together with a path.
-                if( c.IconResourcePath != "" )
-                {
-                    j1.IconResourcePath =  c.IconResourcePath;
-                    j1.IconResourceIndex = c.IconResourceIndex;
-                }
-                if( c.WorkingDirectory != "" )
-                {
-                    j1.WorkingDirectory = c.WorkingDirectory;
-                }
-                jumpList1.JumpItems.Add( j1 );
-            }
-            jumpList1.ShowRecentCategory = bShowRecentCategory;
-            jumpList1.ShowFrequentCategory = bShowFrequentCategory;
-            jumpList1.Apply();
+            CCodePack.setJumpList( bShowRecentCategory, bShowFrequentCategory, mJumpItems );
         }
         
         private CJumpItem[] addJumpItems( CJumpItem[] jumpItems )

@@ -1,6 +1,6 @@
 using System;
 
-namespace StoryTemplate
+namespace StoryEditorCore
 {
     public class CStoryBoard
     {
@@ -19,6 +19,11 @@ namespace StoryTemplate
         public Boolean isDelete { get; set; }
         public int LastLine { get; set; }
         public int LastColumn { get; set; }
+        /// <summary>
+        /// Index of this board in the editor's board array.
+        /// </summary>
+        public int iPos { get; set; }
+        public DateTime LastWriteTime { get; set; }
         #endregion
 
         #region コンストラクタ

@@ -1,4 +1,4 @@
-namespace StoryLauncher
+namespace CodePack
 {
     partial class frmAbout
     {

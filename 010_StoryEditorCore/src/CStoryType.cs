@@ -1,6 +1,6 @@
 using System;
 
-namespace StoryTemplate
+namespace StoryEditorCore
 {
     /// <summary>
     /// Entry type names are plain strings; the fields are static but not readonly, so any

@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 
-namespace StoryLauncher
+namespace CodePack
 {
     public partial class frmAbout : Form
     {
