@@ -188,6 +188,15 @@ namespace CodePack
             {
                 Process.Start( psi );
                 return true;
+            } catch( System.ComponentModel.Win32Exception ) {
+                // Mono on Linux does not hand pages and documents to the desktop's opener itself.
+                try
+                {
+                    Process.Start( new ProcessStartInfo( "xdg-open", "\"" + strFileName + "\"" ) { UseShellExecute = false } );
+                    return true;
+                } catch {
+                    return false;
+                }
             } catch {
                 return false;
             }

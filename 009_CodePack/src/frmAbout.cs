@@ -22,43 +22,43 @@ namespace CodePack
         /// </summary>
         private void linkNarou_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            System.Diagnostics.Process.Start("https://mypage.syosetu.com/000000/");
+            CCodePack.shell("https://mypage.syosetu.com/000000/");
             return;
         }
 
         private void linkKakuyomu_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            System.Diagnostics.Process.Start("https://kakuyomu.jp/users/example_author");
+            CCodePack.shell("https://kakuyomu.jp/users/example_author");
             return;
         }
 
         private void linkAlphapolis_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            System.Diagnostics.Process.Start("https://www.alphapolis.co.jp/author/detail/000000000");
+            CCodePack.shell("https://www.alphapolis.co.jp/author/detail/000000000");
             return;
         }
 
         private void linkNovelba_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            System.Diagnostics.Process.Start("https://novelup.plus/user/000000000/story");
+            CCodePack.shell("https://novelup.plus/user/000000000/story");
             return;
         }
 
         private void linkMagnet_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            System.Diagnostics.Process.Start("https://www.magnet-novels.com/users/000");
+            CCodePack.shell("https://www.magnet-novels.com/users/000");
             return;
         }
 
         private void linkEStar_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            System.Diagnostics.Process.Start("https://estar.jp/users/00000000");
+            CCodePack.shell("https://estar.jp/users/00000000");
             return;
         }
 
         private void linkTwitter_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            System.Diagnostics.Process.Start("https://twitter.com/example_author");
+            CCodePack.shell("https://twitter.com/example_author");
             return;
         }
 
