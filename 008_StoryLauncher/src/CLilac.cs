@@ -85,6 +85,7 @@ namespace StoryLauncher
                 Array.Resize<CLauncherData>(ref _dd, iCur + 1);
 
                 _dd[iCur] = new CLauncherData();
+                dd.index = iCur;
                 _dd[iCur] = dd;
 
             }
@@ -105,6 +106,7 @@ namespace StoryLauncher
             int iCurNo = 1;
             foreach (CLauncherData dd in dds)
             {
+                if (dd.bData == false) continue;
                 xmlData += "\t<launcher>" + Environment.NewLine;
                 xmlData += "\t\t<isDelete>" + dd.isDelete.ToString() + "</isDelete>" + Environment.NewLine;
                 // Escape keeps &, < and > in titles and paths from breaking the XML.

@@ -233,7 +233,7 @@ namespace StoryLauncher
             {
                 if( str.IndexOf("StoryLauncher.exe")<0 && str.IndexOf("StoryLauncher.vshost.exe")<0 )
                 {
-                    System.Diagnostics.Process.Start( str );
+                    CCodePack.shell( str );
                 }
             }
         }
@@ -329,7 +329,7 @@ namespace StoryLauncher
                 if( listView.SelectedItems.Count != 0 )
                 {
                     CLauncherData cd = (CLauncherData)listView.SelectedItems[0].Tag;
-                    System.Diagnostics.Process.Start( cd.storyFileName );
+                    CCodePack.shell( cd.storyFileName );
                 }
             }
         }
@@ -341,22 +341,22 @@ namespace StoryLauncher
 
         private void menuSupporter_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start( "https://developer.example/soft/StoryEditor/StoryDonation.php" );
+            CCodePack.shell( "https://developer.example/soft/StoryEditor/StoryDonation.php" );
         }
 
         private void menuNewApplitacion_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start( "https://developer.example/soft/StoryEditor/" );
+            CCodePack.shell( "https://developer.example/soft/StoryEditor/" );
         }
 
         private void menuDeveloper_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start( "https://developer.example/blog/" );
+            CCodePack.shell( "https://developer.example/blog/" );
         }
 
         private void menuContact_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start( "https://developer.example/soft/help/StoryEditor/support/" );
+            CCodePack.shell( "https://developer.example/soft/help/StoryEditor/support/" );
         }
 
         private void menuAbout_Click(object sender, EventArgs e)
