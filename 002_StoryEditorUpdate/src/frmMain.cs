@@ -216,7 +216,7 @@ namespace StoryEditorUpdate
                 string strResult = wc.DownloadString(strUrl);
                 wc.Dispose();
 
-                strRet = strResult.Split('\n');
+                strRet = strResult.Replace("\r\n", "\n").Split('\n');
             }
             catch
             {

@@ -92,6 +92,7 @@ namespace StoryDeadline
             this.cbDeleteData.TabIndex = 3;
             this.cbDeleteData.Text = "全データ表示";
             this.cbDeleteData.UseVisualStyleBackColor = true;
+            this.cbDeleteData.CheckedChanged += new System.EventHandler(this.cbDeleteData_CheckedChanged);
             // 
             // btnView
             // 
@@ -252,6 +253,7 @@ namespace StoryDeadline
             // 
             // timer
             // 
+            this.timer.Enabled = true;
             this.timer.Interval = 60000;
             this.timer.Tick += new System.EventHandler(this.timer_Tick);
             // 

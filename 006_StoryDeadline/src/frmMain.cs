@@ -493,6 +493,11 @@ namespace StoryDeadline
 
         }
 
+        private void cbDeleteData_CheckedChanged(object sender, EventArgs e)
+        {
+            RefreshEx();
+        }
+
         private void btnRefresh_Click(object sender, EventArgs e)
         {
             // This loops over every record from the last RefreshEx, including rows not listed.
