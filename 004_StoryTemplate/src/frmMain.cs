@@ -926,6 +926,8 @@ MessageBoxButtons.YesNoCancel,
                 templateNode.Tag  = oFile;
 
                 this.saveStoryFile(oFile);
+
+                this.isSave = true;
             }
 
             return result;
@@ -1555,6 +1557,8 @@ MessageBoxButtons.YesNoCancel,
             board.title = e.Label;
 
             tn.Tag = board;
+
+            this.isSave = false;
         }
 
         /// <summary>

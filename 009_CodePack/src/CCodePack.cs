@@ -174,7 +174,8 @@ namespace CodePack
         public static bool shell( bool bRunAs, string strFileName, string strParam )
         {
             ProcessStartInfo psi = new ProcessStartInfo();
-            psi.FileName = strFileName;
+            // Mono finds an exe's .config (binding redirects) only by a path with '/'.
+            psi.FileName = strFileName.Replace( '\\', Path.DirectorySeparatorChar );
             psi.UseShellExecute = true;
             if( strParam != null && strParam != "" )
             {
