@@ -10,17 +10,6 @@ namespace StoryEditor.Tests
     {
         private readonly string strFile = Path.Combine( Path.GetTempPath(), Guid.NewGuid() + ".ini" );
 
-        // xunit shadow-copies CStatus.dll and its .config, but not the stand-in library beside them.
-        static CStatusTests()
-        {
-            string strFrom = Path.Combine( Path.GetDirectoryName( new Uri( typeof( IniFile ).Assembly.CodeBase ).LocalPath ), "libkernel32.so" );
-            string strTo = Path.Combine( Path.GetDirectoryName( typeof( IniFile ).Assembly.Location ), "libkernel32.so" );
-            if( strFrom != strTo && File.Exists( strFrom ) )
-            {
-                File.Copy( strFrom, strTo, true );
-            }
-        }
-
         public void Dispose()
         {
             File.Delete( strFile );

@@ -1,0 +1,169 @@
+using System;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using CodePack;
+using Sgry.Azuki.WinForms;
+using StoryEditor.tool;
+using StoryEditorCore;
+using Xunit;
+
+namespace StoryEditor.Tests
+{
+    /// <summary>
+    /// The editor's tool windows (tool/frmFind, frmCount, frmChildCount, frmModifi, frmRuby, frmName).
+    /// </summary>
+    public class ToolFormTests
+    {
+        static object field( object obj, string strName )
+        {
+            return obj.GetType().GetField( strName, BindingFlags.NonPublic | BindingFlags.Instance ).GetValue( obj );
+        }
+
+        static object call( object obj, string strName )
+        {
+            return obj.GetType().GetMethod( strName, BindingFlags.NonPublic | BindingFlags.Instance ).Invoke( obj, null );
+        }
+
+        static AzukiControl editor( string strText, int iBegin, int iEnd )
+        {
+            AzukiControl az = new AzukiControl();
+            az.Text = strText;
+            az.Document.SetSelection( iBegin, iEnd );
+            return az;
+        }
+
+        [Theory]
+        [InlineData( "猫", 2, "狐と狐と犬" )]
+        [InlineData( "鳥", 0, "猫と猫と犬" )]
+        public void ReplaceAllReplacesEveryMatchAndCountsThem( string strWord, int iCount, string strResult )
+        {
+            AzukiControl az = editor( "猫と猫と犬", 0, 0 );
+            using( frmFind frm = new frmFind( az, strWord ) )
+            {
+                ( (TextBox)field( frm, "txtReplaceWord" ) ).Text = "狐";
+                Assert.Equal( iCount, call( frm, "replaceAllAction" ) );
+                Assert.Equal( strResult, az.Text );
+            }
+        }
+
+        [Fact]
+        public void FindWalksForwardFromTheSelectionAndBack()
+        {
+            AzukiControl az = editor( "猫と猫と猫", 0, 1 );
+            using( frmFind frm = new frmFind( az, az.GetSelectedText() ) )
+            {
+                Assert.Equal( true, call( frm, "findNextAction" ) );
+                Assert.Equal( true, call( frm, "findNextAction" ) );
+                Assert.Equal( 5, az.CaretIndex );
+                Assert.Equal( false, call( frm, "findNextAction" ) );
+                Assert.Equal( true, call( frm, "findPrevAction" ) );
+                Assert.Equal( 3, az.CaretIndex );
+            }
+        }
+
+        [Fact]
+        public void EmptySearchWordLeavesTheButtonsOff()
+        {
+            using( frmFind frm = new frmFind( editor( "猫", 0, 0 ), "" ) )
+            {
+                Assert.False( ( (Button)field( frm, "btnNext" ) ).Enabled );
+                Assert.False( ( (Button)field( frm, "btnReplaceAll" ) ).Enabled );
+            }
+        }
+
+        [Fact]
+        public void CountsSumTheStoryNodesOfSavedAndUnsavedBodies()
+        {
+            string strDir = Path.Combine( Path.GetTempPath(), Guid.NewGuid().ToString() );
+            Directory.CreateDirectory( strDir );
+            try
+            {
+                // A saved node is read from the file beside the .sep, an unsaved one from tmpBody;
+                // settings and deleted nodes are left out.
+                CCodePack.saveFile( Path.Combine( strDir, "Sab_1.txt" ), "吾輩は\r\n猫である。" );
+                CStoryBoard[] mBoards = {
+                    new CStoryBoard { title = "一", body = "Sab_1.txt", isSave = true },
+                    new CStoryBoard { title = "二", storyType = CStoryType.StoryOpen, tmpBody = "名前はまだ無い。" },
+                    new CStoryBoard { title = "設定", storyType = CStoryType.Setting, tmpBody = "数えない" },
+                    new CStoryBoard { title = "削除", isDelete = true, tmpBody = "数えない" } };
+                string strSep = Path.Combine( strDir, "story.sep" );
+                TreeNode root = new TreeNode( "一" ) { Tag = mBoards[0] };
+                root.Nodes.Add( new TreeNode( "設定" ) { Tag = mBoards[2] } );
+                root.Nodes[0].Nodes.Add( new TreeNode( "二" ) { Tag = mBoards[1] } );
+
+                Form[] frms = { new frmCount( mBoards, strSep ), new frmChildCount( root, strSep ), new frmCount( null, "" ) };
+                string[] strTotals = { "合計文字数：16", "合計文字数：16", "合計文字数：0" };
+                for( int i = 0; i < frms.Length; i++ )
+                {
+                    frms[i].Show();
+                    Assert.Equal( strTotals[i], ( (Label)field( frms[i], "lblTotal" ) ).Text );
+                    Assert.Equal( i < 2 ? 2 : 0, ( (ListView)field( frms[i], "listView" ) ).Items.Count );
+                    frms[i].Dispose();
+                }
+            }
+            finally
+            {
+                Directory.Delete( strDir, true );
+            }
+        }
+
+        [Fact]
+        public void RubyMarkupReplacesTheSelectedWord()
+        {
+            AzukiControl az = editor( "吾輩は猫", 0, 2 );
+            using( frmModifi frm = new frmModifi( az, az.GetSelectedText() ) )
+            {
+                frm.Show();
+                ( (TextBox)field( frm, "txtRuby" ) ).Text = "わがはい";
+                call( frm, "insertAction" );
+                Assert.Equal( "｜吾輩《わがはい》は猫", az.Text );
+            }
+        }
+
+        [Fact]
+        public void RubyWithoutSelectionCannotBeInserted()
+        {
+            using( frmModifi frm = new frmModifi( editor( "吾輩は猫", 0, 0 ), "" ) )
+            {
+                frm.Show();
+                ( (TextBox)field( frm, "txtRuby" ) ).Text = "わがはい";
+                Assert.False( ( (Button)field( frm, "btnAzuki" ) ).Enabled );
+            }
+        }
+
+        [Theory]
+        [InlineData( "｜漢字《かんじ》と｜仮名《かな》。", 2, "<ruby>漢字<rt>かんじ</rt></ruby>と<ruby>仮名<rt>かな</rt></ruby>。" )]
+        [InlineData( "｜漢字\r\n《かんじ》", 0, "｜漢字\r\n《かんじ》" )]
+        public void RubyNotationIsRewritten( string strText, int iCount, string strResult )
+        {
+            AzukiControl az = editor( strText, 0, 0 );
+            using( frmRuby frm = new frmRuby( az ) )
+            {
+                frm.Show();
+                ( (TextBox)field( frm, "txtTo1" ) ).Text = "<ruby>";
+                ( (TextBox)field( frm, "txtTo2" ) ).Text = "<rt>";
+                ( (TextBox)field( frm, "txtTo3" ) ).Text = "</rt></ruby>";
+                Assert.Equal( iCount, call( frm, "rubyReplaceAction" ) );
+                Assert.Equal( strResult, az.Text );
+                ( (TextBox)field( frm, "txtFrom2" ) ).Text = "";
+                Assert.False( ( (Button)field( frm, "btnReplace" ) ).Enabled );
+            }
+        }
+
+        [Fact]
+        public void ChosenNameIsInsertedAtTheCaret()
+        {
+            AzukiControl az = editor( "は猫", 0, 0 );
+            using( frmName frm = new frmName( az ) )
+            {
+                frm.Show();
+                ListBox list = (ListBox)field( frm, "listName" );
+                Assert.False( ( (Button)field( frm, "btnAzuki" ) ).Enabled );
+                list.SelectedIndex = 0;
+                call( frm, "insertAction" );
+                Assert.Equal( list.Items[0] + "は猫", az.Text );
+            }
+        }
+    }
+}
