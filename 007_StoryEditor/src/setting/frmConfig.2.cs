@@ -258,6 +258,416 @@ namespace StoryEditor.setting
             isSave = true;
         }
 
+        #region 初期化
+
+        #region frmInit
+        /// <summary>
+        /// 画面の初期化
+        /// </summary>
+        private void frmInit()
+        {
+            // 短縮キーの機能（frmMainのsetShortcutKeyの番号順）
+            string[] strMenu = { "検索/置換", "ストーリー検索", "同じ階層に追加", "下の階層に追加", "設定を挿入",
+                                 "キャラクターを挿入", "能力を挿入", "アイテムを挿入", "イベントを挿入", "地名を挿入",
+                                 "建造物を挿入", "動植物を挿入", "飲食物を挿入", "階層を別ウィンドウで表示", "校正作業",
+                                 "Wiki 検索", "言葉作成", "ルビ作成", "っぽい名前作成", "読み上げ",
+                                 "全文字数", "サブストーリー文字数", "個別設定" };
+
+            // 短縮キーの文字（frmMainのcheckShortcutKeyの番号順）
+            string[] strKey = { "B", "D", "E", "F", "G", "H", "I", "J", "K", "L", "M", "P", "R", "T", "U", "W" };
+
+            foreach (ComboBox cb in new ComboBox[] { shortcut01, shortcut02, shortcut03, shortcut04, shortcut05, shortcut06 })
+            {
+                cb.Items.AddRange(strMenu);
+            }
+            foreach (ComboBox cb in new ComboBox[] { cbShortcutKeyCode01, cbShortcutKeyCode02, cbShortcutKeyCode03,
+                                                     cbShortcutKeyCode04, cbShortcutKeyCode05, cbShortcutKeyCode06 })
+            {
+                cb.Items.AddRange(strKey);
+            }
+
+            // 表示のサンプル
+            treeView.ExpandAll();
+            azukiBody.Text = "本文のサンプルです。";
+            azukiControl.Text = "　これは表示設定のサンプルです。折り返しの幅、余白、行間を変えると、この文章の表示が変わります。\r\n" +
+                                "全角スペース（　）、半角スペース（ ）、タブ（\t）、改行の表示を確認できます。\r\n";
+        }
+        #endregion
+
+        #region frmInitData
+        /// <summary>
+        /// 設定の読み込み（btnSave_Clickの逆）
+        /// </summary>
+        private void frmInitData()
+        {
+            // バックアップ
+            cbSaveAutoBackup.Checked = Settings.Default.SaveAutoBackup;
+            cbLoadBackup.Checked = Settings.Default.loadBackup;
+
+            // 作業パス
+            txtSaveFolder.Text = Settings.Default.saveFolder;
+
+            // オートセーブ
+            cbAutoSave.Checked = Settings.Default.AutoSave;
+            numAutoSave.Value = Settings.Default.AutoSaveTime;
+            txtBackupFolder.Text = Settings.Default.backupFolder;
+
+            // バックアップ
+            cbAutoBackup.Checked = Settings.Default.AutoBackup;
+            numBackupTime.Value = Settings.Default.AutoBackupTime;
+
+            // 行保存
+            cbSaveLine.Checked = Settings.Default.SaveLine;
+            cbSaveLineFile.Checked = Settings.Default.SaveLineFile;
+
+            // コメント保存
+            cbStringComment.Checked = Settings.Default.StringComment;
+
+            // 登場人物
+            treeView.Font = Settings.Default.TreeFont;
+            treeView.ForeColor = Settings.Default.TreeForeColor;
+            treeView.BackColor = Settings.Default.TreeBackColor;
+            treeView.LineColor = Settings.Default.TreeLineColor;
+
+            // 本文
+            azukiBody.Font = Settings.Default.AzukiFont;
+            azukiBody.ForeColor = Settings.Default.AzukiForeColor;
+            azukiBody.BackColor = Settings.Default.AzukiBackColor;
+
+            // アウトライン
+            azukiControl.Font = Settings.Default.AzukiFont;
+            azukiControl.ForeColor = Settings.Default.AzukiForeColor;
+            azukiControl.BackColor = Settings.Default.AzukiBackColor;
+
+            txtWordFile.Text = Settings.Default.wordFile;
+            txtTomarigiFile.Text = Settings.Default.tomarigiFile;
+            txtAuthTicket.Text = Settings.Default.dicAuthTicket;
+
+            // SOAP辞書の登録
+            txtWord1.Text = Settings.Default.convWord01;
+            txtWord2.Text = Settings.Default.convWord02;
+            txtWord3.Text = Settings.Default.convWord03;
+            txtWord4.Text = Settings.Default.convWord04;
+            txtWord5.Text = Settings.Default.convWord05;
+
+            txtWordInfo1.Text = Settings.Default.convWordInfo01;
+            txtWordInfo2.Text = Settings.Default.convWordInfo02;
+            txtWordInfo3.Text = Settings.Default.convWordInfo03;
+            txtWordInfo4.Text = Settings.Default.convWordInfo04;
+            txtWordInfo5.Text = Settings.Default.convWordInfo05;
+
+            // 除外する指摘と表示する範囲
+            setNumberString(getExclusionCheckBox(), Settings.Default.Exclusion);
+            setNumberString(new CheckBox[] { cbFilter1, cbFilter2, cbFilter3 }, Settings.Default.Filter);
+            txtAppid.Text = Settings.Default.appid;
+
+            // 本文
+            cbNodeDoubleClick.Checked = Settings.Default.NodeDoubleClick;
+            cbDrawsEofMark.Checked = Settings.Default.DrawsEofMark;
+            cbDrawsEolCode.Checked = Settings.Default.DrawsEolCode;
+            cbDrawsFullWidthSpace.Checked = Settings.Default.DrawsFullWidthSpace;
+            cbDrawsSpace.Checked = Settings.Default.DrawsSpace;
+            cbDrawsTab.Checked = Settings.Default.DrawsTab;
+            numLeftMargin.Value = Settings.Default.LeftMargin;
+            numTopMargin.Value = Settings.Default.TopMargin;
+            numLinePadding.Value = Settings.Default.LinePadding;
+            cbHighlightsCurrentLine.Checked = Settings.Default.HighlightsCurrentLine;
+            cbShowDirtBar.Checked = Settings.Default.ShowDirtBar;
+            cbShowLineNumber.Checked = Settings.Default.ShowLineNumber;
+            cbShowRuler.Checked = Settings.Default.ShowsHRuler;
+            cbViewType.Checked = Settings.Default.ViewType;
+            numViewWidth.Value = Settings.Default.ViewWidth;
+            cbHScrollbarShow.Checked = Settings.Default.ShowsHScrollBar;
+            cbViewClientSize.Checked = Settings.Default.ViewClientSize;
+
+            // 単語の色付け
+            setKeyword();
+
+            // FileOpenを変更する
+            cbLastOpenFile.Checked = Settings.Default.lastFileOpen;
+
+            // 右クリックメニューでシーンNoの代わりに親を表示する
+            cbParentLevel.Checked = Settings.Default.menuParentLevel;
+
+            // ToolTipを表示する
+            cbToolTip.Checked = Settings.Default.ShowToolTip;
+
+            // ToolTipに全体の流れを表示する
+            if (Settings.Default.ToolTipData == 0)
+            {
+                rbToolTip01.Checked = true;
+            }
+            else
+            {
+                rbToolTip02.Checked = true;
+            }
+
+            // 起動時にIMEを日本語入力に変更する
+            cbStartIME.Checked = Settings.Default.StartIME;
+
+            // 新規ファイル名を変更
+            txtNoTitle.Text = Settings.Default.NoTitle;
+
+            // 全体の流れに表示するツール
+            cbTopToolBar.Checked = Settings.Default.TopToolBar;
+            cbAzukiToolBar.Checked = Settings.Default.AzukiToolBar;
+            cbStatusBar.Checked = Settings.Default.StatusBar;
+
+            // 短縮キー
+            shortcut01.SelectedIndex = Settings.Default.shortcut01;
+            cbShortcutShift01.Checked = Settings.Default.ShortcutShift01;
+            cbShortcutCtrl01.Checked = Settings.Default.ShortcutCtrl01;
+            cbShortcutAlt01.Checked = Settings.Default.ShortcutAlt01;
+            cbShortcutKeyCode01.SelectedIndex = Settings.Default.ShortcutKeyCode01;
+
+            shortcut02.SelectedIndex = Settings.Default.shortcut02;
+            cbShortcutShift02.Checked = Settings.Default.ShortcutShift02;
+            cbShortcutCtrl02.Checked = Settings.Default.ShortcutCtrl02;
+            cbShortcutAlt02.Checked = Settings.Default.ShortcutAlt02;
+            cbShortcutKeyCode02.SelectedIndex = Settings.Default.ShortcutKeyCode02;
+
+            shortcut03.SelectedIndex = Settings.Default.shortcut03;
+            cbShortcutShift03.Checked = Settings.Default.ShortcutShift03;
+            cbShortcutCtrl03.Checked = Settings.Default.ShortcutCtrl03;
+            cbShortcutAlt03.Checked = Settings.Default.ShortcutAlt03;
+            cbShortcutKeyCode03.SelectedIndex = Settings.Default.ShortcutKeyCode03;
+
+            shortcut04.SelectedIndex = Settings.Default.shortcut04;
+            cbShortcutShift04.Checked = Settings.Default.ShortcutShift04;
+            cbShortcutCtrl04.Checked = Settings.Default.ShortcutCtrl04;
+            cbShortcutAlt04.Checked = Settings.Default.ShortcutAlt04;
+            cbShortcutKeyCode04.SelectedIndex = Settings.Default.ShortcutKeyCode04;
+
+            shortcut05.SelectedIndex = Settings.Default.shortcut05;
+            cbShortcutShift05.Checked = Settings.Default.ShortcutShift05;
+            cbShortcutCtrl05.Checked = Settings.Default.ShortcutCtrl05;
+            cbShortcutAlt05.Checked = Settings.Default.ShortcutAlt05;
+            cbShortcutKeyCode05.SelectedIndex = Settings.Default.ShortcutKeyCode05;
+
+            shortcut06.SelectedIndex = Settings.Default.shortcut06;
+            cbShortcutShift06.Checked = Settings.Default.ShortcutShift06;
+            cbShortcutCtrl06.Checked = Settings.Default.ShortcutCtrl06;
+            cbShortcutAlt06.Checked = Settings.Default.ShortcutAlt06;
+            cbShortcutKeyCode06.SelectedIndex = Settings.Default.ShortcutKeyCode06;
+
+            // 新規にノードを生成する
+            cbAutoNewNode.Checked = Settings.Default.AutoNewNode;
+
+            // 校正や文章評価を日本語テキスト解析サービス（β版）を利用する
+            txtProofreadingApiKey.Text = Settings.Default.ProofreadingApiKey;
+            cbWord.Checked = Settings.Default.TextToWord;
+            cbSimpleAPI.Checked = Settings.Default.SimpleAPI;
+
+            // StoryDeadline
+            cbStoryDeadline.Checked = Settings.Default.StoryDeadline;
+            txtStoryDeadline.Text = Settings.Default.StoryDeadlinePath;
+            txtDeadlineFile.Text = Settings.Default.StoryDeadlineFile;
+
+            // SaveRootFolder
+            cbSaveRootFolder.Checked = Settings.Default.SaveRootFolder;
+            cbCountSpace1.Checked = Settings.Default.CountSpace1;
+            cbCountSpace2.Checked = Settings.Default.CountSpace2;
+            cbStatusRowLineView.Checked = Settings.Default.StatusRowLineView;
+            numCountCol.Value = Settings.Default.CountCol;
+            numCountRow.Value = Settings.Default.CountRow;
+
+            // 追加アプリ
+            cbAppEnable.Checked = Settings.Default.appEnable;
+
+            txtAppName01.Text = Settings.Default.appName01;
+            txtAppFilePath01.Text = Settings.Default.appFilePath01;
+            cbAppRunAs01.Checked = Settings.Default.appFileRun01;
+
+            txtAppName02.Text = Settings.Default.appName02;
+            txtAppFilePath02.Text = Settings.Default.appFilePath02;
+            cbAppRunAs02.Checked = Settings.Default.appFileRun02;
+
+            txtAppName03.Text = Settings.Default.appName03;
+            txtAppFilePath03.Text = Settings.Default.appFilePath03;
+            cbAppRunAs03.Checked = Settings.Default.appFileRun03;
+
+            txtAppName04.Text = Settings.Default.appName04;
+            txtAppFilePath04.Text = Settings.Default.appFilePath04;
+            cbAppRunAs04.Checked = Settings.Default.appFileRun04;
+
+            // 寄付
+            txtAccount.Text = Settings.Default.DonationAccount;
+
+            // 読み込んだ値に合わせて入力欄の有効・無効を揃える
+            cbAutoSave_CheckStateChanged(this, EventArgs.Empty);
+            cbAutoBackup_CheckStateChanged(this, EventArgs.Empty);
+            cbToolTip_CheckedChanged(this, EventArgs.Empty);
+            cbStoryDeadline_CheckStateChanged(this, EventArgs.Empty);
+            cbViewClientSize_CheckStateChanged(this, EventArgs.Empty);
+            cbAppEnable_CheckStateChanged(this, EventArgs.Empty);
+
+            // サポーターの状態（btnCheck_Clickと同じ）
+            if (txtAccount.Text != "")
+            {
+                try
+                {
+                    if (donationCheck(txtAccount.Text).bSupporter)
+                    {
+                        txtAppid.Enabled = false;
+                        btnAppid.Enabled = false;
+                        txtProofreadingApiKey.Enabled = false;
+                        btnGetApiKey.Enabled = false;
+                    }
+                }
+                catch
+                {
+                }
+            }
+        }
+        #endregion
+
+        #region setAzuki
+        /// <summary>
+        /// 表示設定をプレビューに反映する（frmMainのsetAzukiと同じ）
+        /// </summary>
+        private void setAzuki()
+        {
+            // 編集画面上の表示設定
+            azukiControl.DrawsEofMark = cbDrawsEofMark.Checked;
+            azukiControl.DrawsEolCode = cbDrawsEolCode.Checked;
+            azukiControl.DrawsFullWidthSpace = cbDrawsFullWidthSpace.Checked;
+            azukiControl.DrawsSpace = cbDrawsSpace.Checked;
+            azukiControl.DrawsTab = cbDrawsTab.Checked;
+
+            azukiControl.LeftMargin = (int)numLeftMargin.Value;
+            azukiControl.TopMargin = (int)numTopMargin.Value;
+            azukiControl.LinePadding = (int)numLinePadding.Value;
+
+            azukiControl.HighlightsCurrentLine = cbHighlightsCurrentLine.Checked;
+            azukiControl.ShowsDirtBar = cbShowDirtBar.Checked;
+            azukiControl.ShowsLineNumber = cbShowLineNumber.Checked;
+            azukiControl.ShowsHRuler = cbShowRuler.Checked;
+            azukiControl.ShowsHScrollBar = cbHScrollbarShow.Checked;
+
+            // パネルサイズ
+            if (cbViewClientSize.Checked)
+            {
+                azukiControl.ViewType = Sgry.Azuki.ViewType.WrappedProportional;
+                azukiControl.ViewWidth = azukiControl.ClientSize.Width;
+            }
+            else
+            {
+                // 折返しなし
+                if (!cbViewType.Checked)
+                {
+                    azukiControl.ViewType = Sgry.Azuki.ViewType.Proportional;
+                    azukiControl.ViewWidth = azukiControl.ClientSize.Width;
+                }
+                else
+                {
+                    // 固定
+                    azukiControl.ViewType = Sgry.Azuki.ViewType.WrappedProportional;
+                    azukiControl.ViewWidth = azukiControl.View.HRulerUnitWidth * (int)numViewWidth.Value;
+                }
+            }
+            azukiControl.Refresh();
+        }
+        #endregion
+
+        #region mkExclusionString
+        /// <summary>
+        /// 除外する指摘の番号（getShitekiInfoNumberの1～17）をカンマ区切りにする
+        /// </summary>
+        /// <returns>例）"1,5,17"</returns>
+        private string mkExclusionString()
+        {
+            return mkNumberString(getExclusionCheckBox());
+        }
+        #endregion
+
+        #region mkFilterString
+        /// <summary>
+        /// 指摘する範囲（フィルタ1～3）の番号をカンマ区切りにする
+        /// </summary>
+        /// <returns>例）"1,2"</returns>
+        private string mkFilterString()
+        {
+            return mkNumberString(new CheckBox[] { cbFilter1, cbFilter2, cbFilter3 });
+        }
+        #endregion
+
+        #region getExclusionCheckBox
+        /// <summary>
+        /// 除外する指摘のチェックボックス（番号順）
+        /// </summary>
+        private CheckBox[] getExclusionCheckBox()
+        {
+            return new CheckBox[] { cbExclusion01, cbExclusion02, cbExclusion03, cbExclusion04, cbExclusion05, cbExclusion06,
+                                    cbExclusion07, cbExclusion08, cbExclusion09, cbExclusion10, cbExclusion11, cbExclusion12,
+                                    cbExclusion13, cbExclusion14, cbExclusion15, cbExclusion16, cbExclusion17 };
+        }
+        #endregion
+
+        #region mkNumberString
+        /// <summary>
+        /// チェックされた項目の番号（1から）をカンマ区切りにする
+        /// </summary>
+        private string mkNumberString(CheckBox[] cbArray)
+        {
+            string strRet = "";
+            for (int i = 0; i < cbArray.Length; i++)
+            {
+                if (cbArray[i].Checked)
+                {
+                    if (strRet != "")
+                    {
+                        strRet += ",";
+                    }
+                    strRet += (i + 1).ToString();
+                }
+            }
+            return strRet;
+        }
+        #endregion
+
+        #region setNumberString
+        /// <summary>
+        /// カンマ区切りの番号（1から）の項目をチェックする
+        /// </summary>
+        private void setNumberString(CheckBox[] cbArray, string strData)
+        {
+            foreach (string str in strData.Split(','))
+            {
+                int iNo;
+                if (int.TryParse(str, out iNo) && iNo >= 1 && iNo <= cbArray.Length)
+                {
+                    cbArray[iNo - 1].Checked = true;
+                }
+            }
+        }
+        #endregion
+
+        #region donationCheck
+        /// <summary>
+        /// サポーター登録の確認
+        /// </summary>
+        /// <param name="strAccount">アカウント</param>
+        /// <returns>サポーター情報</returns>
+        private StoryDonation.CSupporter donationCheck(string strAccount)
+        {
+            return new StoryDonation.CStoryDonation().getDonation(strAccount);
+        }
+        #endregion
+
+        #region config_Changed
+        /// <summary>
+        /// 専用のイベントがない設定項目の変更
+        /// </summary>
+        /// <param name="sender">sender</param>
+        /// <param name="e">e</param>
+        private void config_Changed(object sender, EventArgs e)
+        {
+            isSave = false;
+        }
+        #endregion
+
+        #endregion
+
         #region btnSaveFolder_Click
         /// <summary>
         /// btnSaveFolder_Click

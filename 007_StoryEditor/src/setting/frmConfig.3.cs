@@ -11,130 +11,6 @@ namespace StoryEditor.setting
 	public partial class frmConfig : Form
 	{
 		/// <summary>
-		/// Starts false and every change handler below sets it back to false; the shown code never
-		/// sets it to true.
-		/// </summary>
-		private bool isSave = false;
-
-		private IContainer components;
-
-		private Button btnAppid;
-
-		private TextBox txtAppid;
-
-		private ListView listView1;
-
-		private ListView listView4;
-
-		private ListView listView3;
-
-		private ListView listView2;
-
-		private CheckBox cbToolTip;
-
-		private GroupBox gbToolTip;
-
-		private RadioButton rbToolTip02;
-
-		private RadioButton rbToolTip01;
-
-		private CheckBox cbShortcutCtrl01;
-
-		private CheckBox cbShortcutAlt01;
-
-		private CheckBox cbShortcutShift01;
-
-		private CheckBox cbShortcutAlt06;
-
-		private CheckBox cbShortcutShift06;
-
-		private CheckBox cbShortcutCtrl06;
-
-		private CheckBox cbShortcutAlt05;
-
-		private CheckBox cbShortcutShift05;
-
-		private CheckBox cbShortcutCtrl05;
-
-		private CheckBox cbShortcutAlt04;
-
-		private CheckBox cbShortcutShift04;
-
-		private CheckBox cbShortcutCtrl04;
-
-		private CheckBox cbShortcutAlt03;
-
-		private CheckBox cbShortcutShift03;
-
-		private CheckBox cbShortcutCtrl03;
-
-		private CheckBox cbShortcutAlt02;
-
-		private CheckBox cbShortcutShift02;
-
-		private CheckBox cbShortcutCtrl02;
-
-		private ComboBox shortcut01;
-
-		private ComboBox shortcut06;
-
-		private ComboBox shortcut05;
-
-		private ComboBox shortcut04;
-
-		private ComboBox shortcut03;
-
-		private ComboBox shortcut02;
-
-		private ComboBox cbShortcutKeyCode01;
-
-		private ComboBox cbShortcutKeyCode06;
-
-		private ComboBox cbShortcutKeyCode05;
-
-		private ComboBox cbShortcutKeyCode04;
-
-		private ComboBox cbShortcutKeyCode03;
-
-		private ComboBox cbShortcutKeyCode02;
-
-		private Button btnGetApiKey;
-
-		private TextBox txtProofreadingApiKey;
-
-		private Label lblViewWidth;
-
-		private NumericUpDown numViewWidth;
-
-		private CheckBox cbViewType;
-
-		private TextBox txtStoryDeadline;
-
-		private CheckBox cbStoryDeadline;
-
-		private CheckBox cbViewClientSize;
-
-		private TextBox txtDeadlineFile;
-		private CheckBox cbAppEnable;
-		private Button btnAppFile04;
-		private TextBox txtAppFilePath04;
-		private CheckBox cbAppRunAs04;
-		private TextBox txtAppName04;
-		private Button btnAppFile03;
-		private TextBox txtAppFilePath03;
-		private CheckBox cbAppRunAs03;
-		private TextBox txtAppName03;
-		private Button btnAppFile02;
-		private TextBox txtAppFilePath02;
-		private CheckBox cbAppRunAs02;
-		private TextBox txtAppName02;
-		private Button btnAppFile01;
-		private TextBox txtAppFilePath01;
-		private CheckBox cbAppRunAs01;
-		private TextBox txtAppName01;
-		private TextBox txtAccount;
-
-		/// <summary>
 		/// Removes only the first selected item, so with several items selected a single click
 		/// deletes one. With nothing selected, nothing is removed and the unsaved flag is left as
 		/// it is.
@@ -415,7 +291,7 @@ namespace StoryEditor.setting
 		{
 			OpenFileDialog openFileDialog = new OpenFileDialog();
 			openFileDialog.FileName = "StoryDeadline.EXE";
-			openFileDialog.InitialDirectory = Assembly.GetExecutingAssembly().Location;
+			openFileDialog.InitialDirectory = System.IO.Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
 			openFileDialog.Filter = "すべてのファイル(*.*)|*.*";
 			openFileDialog.FilterIndex = 1;
 			openFileDialog.Title = "ファイルを選択してください";
@@ -437,7 +313,7 @@ namespace StoryEditor.setting
 		{
 			OpenFileDialog openFileDialog = new OpenFileDialog();
 			openFileDialog.FileName = "StoryDeadline.xml";
-			openFileDialog.InitialDirectory = Assembly.GetExecutingAssembly().Location;
+			openFileDialog.InitialDirectory = System.IO.Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
 			openFileDialog.Filter = "すべてのファイル(*.*)|*.*";
 			openFileDialog.FilterIndex = 1;
 			openFileDialog.Title = "ファイルを選択してください";
@@ -545,7 +421,7 @@ namespace StoryEditor.setting
         {
             OpenFileDialog openFileDialog = new OpenFileDialog();
             openFileDialog.FileName = "*.*";
-            openFileDialog.InitialDirectory = Assembly.GetExecutingAssembly().Location;
+            openFileDialog.InitialDirectory = System.IO.Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
             openFileDialog.Filter = "すべてのファイル(*.*)|*.*";
             openFileDialog.FilterIndex = 1;
             openFileDialog.Title = "ファイルを選択してください";
