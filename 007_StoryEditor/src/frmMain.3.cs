@@ -8,11 +8,6 @@ using System.Speech.Synthesis;
 using System.Windows.Forms;
 using System.Drawing.Text;
 
-using Azuki;
-using Azuki.Actions;
-using Azuki.Highlighter;
-using Azuki.IO;
-using Azuki.UI.ContextMenu;
 
 using Microsoft.Win32;
 
@@ -588,6 +583,7 @@ namespace StoryEditor
 			string strFileName = (string)((ToolStripMenuItem)sender).Tag;
 			// A null parent with false loads the template as a new file. Where this leaves any
 			// unsaved work is decided inside loadTemplateFile.
+			_strFileName = ""; // 新規なので、開いていたファイルに上書き保存しない
 			loadTemplateFile(strFileName, null, false);
 			// タイトルを表示
 			setTitleFileName();
@@ -908,9 +904,8 @@ namespace StoryEditor
 						DialogResult dr = MessageBox.Show("保存ファイルから内容を読み込みます。" + Environment.NewLine + "※)選択されている、ボード情報のみ読み込みます（タイトルは読み込みません）", "再読込", MessageBoxButtons.YesNo, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
 						if (dr == DialogResult.Yes)
 						{
-							// The reloaded text is thrown away here. Only the lookup runs; neither
-							// the board nor the editor is updated by this call.
-							loadBody(mBoard);
+							// 読み込んだ内容を本文に表示する
+							azukiBody.Document.Text = loadBody(mBoard);
 							return;
 						}
 					}

@@ -4,10 +4,6 @@ using System.Drawing;
 using Sgry.Azuki.WinForms;
 using CPlugIn;
 using Microsoft.Win32;
-using Novel;
-using CoreRefine;
-using StoryEditor.model;
-using CoreRose;
 
 using StoryEditorCore;
 
@@ -307,7 +303,7 @@ namespace StoryEditor {
             // node is removed here, because DoNodeDragDrop has already added a clone under the
             // target.
             if ((tree.DoDragDrop(e.Item, DragDropEffects.All) & DragDropEffects.Move) == DragDropEffects.Move) {
-                tree.Nodes.Remove((TreeNode)e.Item);
+                ((TreeNode)e.Item).Remove(); // Mono の Nodes.Remove は直下のノードしか外さない
             }
         }
 
@@ -691,6 +687,7 @@ namespace StoryEditor {
                         CStoryBoard story1 = (CStoryBoard)upTr.Tag;
                         // The parent is flagged unsaved in both the Tag and mStoryBoard, so the
                         // changed child order counts as an unsaved change.
+                        if (story1.isSave) story1.tmpBody = loadBody(story1); // 本文をバッファする（空で上書き保存されないように）
                         story1.isSave = false;
                         mStoryBoard[story1.iPos].isSave = false;
 

@@ -403,6 +403,7 @@ namespace StoryEditor
       {
         dir += "\\";
       }
+      dir = Path.GetFullPath(dir); // 区切り文字を full と揃える（Mono では "\\" が "/" になる）
       // The body path is resolved against the story folder and must stay inside it. The trailing
       // separator added above keeps a sibling folder with the same prefix from passing the
       // StartsWith test, and the length check rejects a body that resolves to the folder itself.
@@ -589,6 +590,7 @@ namespace StoryEditor
         // Only a successful open is remembered as the last opened file.
         Settings.Default.lastOpenFileName = dwFileName;
         Settings.Default.Save();
+        setAzukiKeywordRegist(); // 開いたストーリーの個別設定の言葉で色付けする（起動時・履歴からも）
       }
     }
 

@@ -9,6 +9,8 @@ using Xunit;
 
 namespace StoryEditor.Tests
 {
+    using frmMain = StoryDeadline.frmMain;
+
     public class DeadlineTests : IDisposable
     {
         private readonly string strDir = Path.Combine( Path.GetTempPath(), Guid.NewGuid().ToString() );

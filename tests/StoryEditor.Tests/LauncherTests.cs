@@ -8,6 +8,8 @@ using Xunit;
 
 namespace StoryEditor.Tests
 {
+    using frmMain = StoryLauncher.frmMain;
+
     public class LauncherTests : IDisposable
     {
         private readonly string strDir = Path.Combine( Path.GetTempPath(), Guid.NewGuid().ToString() );

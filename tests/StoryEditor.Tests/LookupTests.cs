@@ -65,9 +65,17 @@ namespace StoryEditor.Tests
             using (frmDictionary frm = new frmDictionary())
             {
                 frm.setWord(strWord);
-                LookupTests.Call(frm, "searchAction");
+                frm.Show();
                 var list = LookupTests.Field<ListView>(frm, "listResult");
-                return new[] { LookupTests.Field<Label>(frm, "lblResult").Text, LookupTests.Field<TextBox>(frm, "txtBody").Text }
+                Label lblResult = LookupTests.Field<Label>(frm, "lblResult");
+                TextBox txtBody = LookupTests.Field<TextBox>(frm, "txtBody");
+                // Shown searches and then shows the first item, each on a worker thread.
+                for (int i = 0; i < 500 && (lblResult.Text == "" || (list.Items.Count > 0 && txtBody.Text == "")); i++)
+                {
+                    Application.DoEvents();
+                    Thread.Sleep(20);
+                }
+                return new[] { lblResult.Text, txtBody.Text }
                     .Concat(list.Items.Cast<ListViewItem>().Select(item => item.Text + "/" + item.SubItems[1].Text)).ToArray();
             }
         }
@@ -174,7 +182,7 @@ namespace StoryEditor.Tests
             az.Text = strText;
             using (kosei.frmKosei frm = new kosei.frmKosei(az, strResult))
             {
-                Call(frm, "frmInitData");
+                frm.Show();
                 ListView list = Field<ListView>(frm, "listView");
                 Assert.Equal(strWords, string.Join(",", list.Items.Cast<ListViewItem>().Select(item => item.Text)));
                 foreach (ListViewItem item in list.Items)

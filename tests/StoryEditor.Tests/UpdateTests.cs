@@ -11,6 +11,8 @@ using Xunit;
 
 namespace StoryEditor.Tests
 {
+    using frmMain = StoryEditorUpdate.frmMain;
+
     // Tests that point WebRequest.DefaultWebProxy somewhere share this collection, so they never run at once.
     [Collection("DefaultWebProxy")]
     public class UpdateTests : IDisposable

@@ -121,7 +121,7 @@ namespace StoryEditor.Threads
                 }
             }
 
-            if (Clipboard.ContainsText() == bPaste)
+            if ((bool)pControl.Invoke(new Func<bool>(Clipboard.ContainsText)) != bPaste) // クリップボードは UI スレッドで調べる（Mono の X11 は別スレッドからの呼び出しで落ちる）
             {
                 if (bPaste == true)
                 {
@@ -206,7 +206,7 @@ namespace StoryEditor.Threads
 
                 // Splits only on Environment.NewLine, so a lone '\n' stays inside a line and is
                 // counted.
-                string[] strLine = pAzuki.Text.Split(new string[] { Environment.NewLine }, StringSplitOptions.None);
+                string[] strLine = pAzuki.Text.Split(new string[] { "\r\n" }, StringSplitOptions.None); // Azuki の改行は常に CRLF（Mono の NewLine は LF）
 
                 int iWordCount = 0;
                 int iLineCount = 0;

@@ -133,7 +133,7 @@ namespace StoryEditor.tool
             // Splits on the platform newline only, so a file with bare LF endings yields one long
             // line. The trailing newline that saveListData writes produces an empty last entry,
             // skipped below.
-            String[] strArray = strBody.Split(new string[] { Environment.NewLine }, System.StringSplitOptions.None);
+            String[] strArray = strBody.Split(new string[] { "\r\n" }, System.StringSplitOptions.None); // 改行は Windows と同じ CRLF（Mono の NewLine は LF）
             foreach (String strLine in strArray)
             {
                 if (strLine != "")
@@ -374,11 +374,11 @@ namespace StoryEditor.tool
                 {
                     if (resMarkWordList == "")
                     {
-                        resMarkWordList = mItem.Text + Environment.NewLine;
+                        resMarkWordList = mItem.Text + "\r\n";
                     }
                     else
                     {
-                        resMarkWordList = resMarkWordList + mItem.Text + Environment.NewLine;
+                        resMarkWordList = resMarkWordList + mItem.Text + "\r\n";
                     }
                 }
             }
