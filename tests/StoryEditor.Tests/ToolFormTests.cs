@@ -17,7 +17,9 @@ namespace StoryEditor.Tests
     {
         static object field( object obj, string strName )
         {
-            return obj.GetType().GetField( strName, BindingFlags.NonPublic | BindingFlags.Instance ).GetValue( obj );
+            Type t = obj.GetType();
+            while( t.GetField( strName, BindingFlags.NonPublic | BindingFlags.Instance ) == null ) t = t.BaseType;
+            return t.GetField( strName, BindingFlags.NonPublic | BindingFlags.Instance ).GetValue( obj );
         }
 
         static object call( object obj, string strName )
