@@ -377,15 +377,33 @@ namespace StoryEditorUpdate
             timer.Enabled = true;
         }
 
+        private bool isRunning(string strName)
+        {
+            // Mono names every managed process after the runtime (mono-sgen); there the command
+            // line names the exe.
+            foreach (System.Diagnostics.Process p in System.Diagnostics.Process.GetProcesses())
+            {
+                try
+                {
+                    if (p.ProcessName == strName || File.ReadAllText("/proc/" + p.Id + "/cmdline").Contains(strName + ".exe"))
+                    {
+                        return true;
+                    }
+                }
+                catch { }
+            }
+            return false;
+        }
+
         private void frmMain_FormClosing(object sender, FormClosingEventArgs e)
         {
             // StoryEditorが起動していなければ、StoryEditorを起動する。
-            if (System.Diagnostics.Process.GetProcessesByName("StoryEditor").Length == 0)
+            if (!isRunning("StoryEditor"))
             {
                 string strFileName = getAssemblyPath() + "\\StoryEditor.exe";
                 if (File.Exists(strFileName))
                 {
-                    System.Diagnostics.Process.Start(strFileName);
+                    CodePack.CCodePack.shell(strFileName);
                 }
             }
         }
