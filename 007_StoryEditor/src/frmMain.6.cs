@@ -861,7 +861,7 @@ namespace StoryEditor
 				#endregion
 				//
 				#region//＊＊＊＊＊＊＊＊＊＊ 保存 ＊＊＊＊＊＊
-				if (this.mAutoSaveTimer <= 0 && !(bool)this.timer.Tag)
+				if (this.mAutoSaveTimer == 0 && !(bool)this.timer.Tag)
 				{
 					#region//＊＊＊＊＊＊＊＊＊＊ 設定値取得 ＝ 表示値ON
 					string strSaveFolder = StoryEditor.Properties.Settings.Default.saveFolder;
@@ -901,7 +901,7 @@ namespace StoryEditor
 				#region//＊＊＊＊＊＊＊＊＊＊ バックアップ ＊＊＊＊＊＊
 				// Save is checked first. When both are due in the same tick, the busy flag makes
 				// backup wait until a later tick after the save has finished.
-				if (this.mAutoBackupTimer <= 0 && !(bool)this.timer.Tag)
+				if (this.mAutoBackupTimer == 0 && !(bool)this.timer.Tag)
 				{
 					#region//＊＊＊＊＊＊＊＊＊＊ 設定値取得 ＝ 表示値ON
 					string strBackupFolder = StoryEditor.Properties.Settings.Default.backupFolder;

@@ -31,6 +31,9 @@ namespace StoryEditor.Tests
             Set( "AutoBackup", false );
             frm = new frmMain( false );
             IntPtr h = frm.Handle;
+            // Selecting nodes (AfterSelect) needs the tree's handle and the tool list Load makes.
+            h = Get<TreeView>( "treeView" ).Handle;
+            typeof( frmMain ).GetField( "mPluginFileList", BindingFlags.Instance | BindingFlags.NonPublic ).SetValue( frm, new string[0] );
         }
 
         public void Dispose()
@@ -95,15 +98,15 @@ namespace StoryEditor.Tests
             Assert.False( (bool)timer.Tag );
         }
 
-        // Answers the plug-in's message boxes: clicks the button with the given result.
-        static Timer Answer( DialogResult answer )
+        // Answers the plug-in's message boxes: clicks the button of that text (Mono's message box).
+        static Timer Answer( string strButton )
         {
             Timer t = new Timer { Interval = 100 };
             t.Tick += ( s, e ) =>
             {
                 foreach( Form f in Application.OpenForms.Cast<Form>().Where( x => !( x is frmMain ) ).ToArray() )
                 {
-                    foreach( Button b in f.Controls.OfType<Button>().Where( x => x.DialogResult == answer ) )
+                    foreach( Button b in f.Controls.OfType<Button>().Where( x => x.Text == strButton ).ToArray() )
                     {
                         b.PerformClick();
                     }
@@ -123,11 +126,11 @@ namespace StoryEditor.Tests
             IStoryEditorPlugin plugin = new StoryEditorSamplePlugin.CSamplePlugin();
             Get<TreeView>( "treeView" ).SelectedNode = nodes[0];
 
-            using( Answer( DialogResult.Yes ) )
+            using( Answer( "Yes" ) )
             {
                 Call( "pluginConfig_OnClick", plugin.configMenu( strDll ), EventArgs.Empty );
             }
-            using( Answer( DialogResult.OK ) )
+            using( Answer( "OK" ) )
             {
                 Call( "plugin_OnClick", plugin.menu( strDll ), EventArgs.Empty );
             }
