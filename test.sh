@@ -3,7 +3,7 @@
 set -eo pipefail
 cd "$(dirname "$0")"
 need=""
-for p in mono-complete xvfb xauth libgdiplus espeak-ng gcc; do
+for p in mono-complete xvfb xauth libgdiplus espeak-ng gcc make fonts-noto-cjk; do
   dpkg -s "$p" >/dev/null 2>&1 || need="$need $p"
 done
 if [ -n "$need" ]; then
