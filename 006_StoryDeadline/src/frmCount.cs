@@ -3,6 +3,7 @@ using System.IO;
 using System.Windows.Forms;
 using System.Xml;
 using CodePack;
+using StoryEditorCore;
 
 namespace StoryDeadline
 {
@@ -14,14 +15,6 @@ namespace StoryDeadline
         private CDeadlineData _cd;
         private bool _bSave;    // true: 結果を保存する
         private int _iCount;
-
-        /// <summary>
-        /// CountSpace1 のとき行の両端から除く文字（エディタのステータスバーと同じ。全角空白は含まない）
-        /// </summary>
-        static char[] WhiteSpaceDelimiters = { '\u0009', '\u000A', '\u000B', '\u000C', '\u000D', '\u0020',
-                                             '\u00A0', '\u2000', '\u2001', '\u2002', '\u2003', '\u2004',
-                                             '\u2005', '\u2006', '\u2007', '\u2008', '\u2009', '\u200A',
-                                             '\u200B', '\uFEFF' };
 
         //--------------------
         public frmCount(CDeadlineData cd, bool bSave)
@@ -93,29 +86,7 @@ namespace StoryDeadline
         //--------------------
         private static int getCount(string strText)
         {
-            bool bSpace = Properties.Settings.Default.CountSpace1;
-            bool bLine = Properties.Settings.Default.CountSpace2;
-
-            string[] strLine = strText.Split(new string[] { Environment.NewLine }, StringSplitOptions.None);
-
-            int iWordCount = 0;
-            foreach (string strBody in strLine)
-            {
-                string strTmp = strBody.Replace(Environment.NewLine, "");
-                if (bSpace)
-                {
-                    strTmp = strTmp.Trim(WhiteSpaceDelimiters);
-                }
-                else
-                {
-                    if (bLine)
-                    {
-                        strTmp = strTmp.Trim();
-                    }
-                }
-                iWordCount += strTmp.Length;
-            }
-            return iWordCount;
+            return CCoreCode.getCount(strText, Properties.Settings.Default.CountSpace1, Properties.Settings.Default.CountSpace2);
         }
     }
 }

@@ -68,8 +68,8 @@ namespace StoryEditor.Tests
                 "<Board type=\"Character\" title=\"人物\" body=\"C1.txt\"/>" +
                 "<Board type=\"Story\" title=\"第一章\" body=\"S2.txt\"/></root>" );
             Encoding sjis = Encoding.GetEncoding( "shift_jis" );
-            File.WriteAllText( Path.Combine( strDir, "S1.txt" ), "吾輩は猫である。" + Environment.NewLine + "名前はまだ無い。", sjis );
-            File.WriteAllText( Path.Combine( strDir, "S2.txt" ), "　どこで生れたか  " + Environment.NewLine, sjis );
+            File.WriteAllText( Path.Combine( strDir, "S1.txt" ), "吾輩は猫である。\r\n名前はまだ無い。", sjis );
+            File.WriteAllText( Path.Combine( strDir, "S2.txt" ), "　どこで生れたか  \r\n", sjis );
             File.WriteAllText( Path.Combine( strDir, "C1.txt" ), "数えない", sjis );
             return strSep;
         }

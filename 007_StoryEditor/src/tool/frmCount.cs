@@ -16,14 +16,6 @@ namespace StoryEditor.tool
 		private string strFileName;
 
 		/// <summary>
-		/// 空白として数えない文字（CountSpace1、ステータスバーの文字数と同じ）
-		/// </summary>
-		private static char[] WhiteSpaceDelimiters = { '\u0009', '\u000A', '\u000B', '\u000C', '\u000D', '\u0020',
-											 '\u00A0', '\u2000', '\u2001', '\u2002', '\u2003', '\u2004',
-											 '\u2005', '\u2006', '\u2007', '\u2008', '\u2009', '\u200A',
-											 '\u200B', '\uFEFF' };
-
-		/// <summary>
 		/// コンストラクタ
 		/// </summary>
 		/// <param name="objStoryBoard">ボード一覧</param>
@@ -64,28 +56,7 @@ namespace StoryEditor.tool
 		/// <returns>文字数</returns>
 		internal static int getCount( string strBody )
 		{
-			bool bSpace = Settings.Default.CountSpace1;
-			bool bLine = Settings.Default.CountSpace2;
-			int iWordCount = 0;
-
-			// Lines end in CRLF, as in the editor, whatever Environment.NewLine is.
-			string[] strLine = strBody.Split( new string[] { "\r\n" } , StringSplitOptions.None );
-			foreach( string strTmp in strLine )
-			{
-				if( bSpace )
-				{
-					iWordCount += strTmp.Trim( WhiteSpaceDelimiters ).Length;
-				}
-				else if( bLine )
-				{
-					iWordCount += strTmp.Trim().Length;
-				}
-				else
-				{
-					iWordCount += strTmp.Length;
-				}
-			}
-			return iWordCount;
+			return CCoreCode.getCount( strBody , Settings.Default.CountSpace1 , Settings.Default.CountSpace2 );
 		}
 
 		/// <summary>
