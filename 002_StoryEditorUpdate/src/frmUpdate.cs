@@ -1,5 +1,4 @@
 using System;
-using System.Diagnostics;
 using System.Net;
 using System.Text;
 using System.Windows.Forms;
@@ -126,15 +125,7 @@ namespace StoryEditorUpdate
 
         private void linkLabel_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            try
-            {
-                Process.Start(linkLabel.Text);
-            }
-            catch
-            {
-                // Mono (6.8) on Linux does not hand a URL to the desktop's opener: call it directly.
-                Process.Start("xdg-open", linkLabel.Text);
-            }
+            CodePack.CCodePack.shell(linkLabel.Text);
         }
 
         private void btnClose_Click(object sender, EventArgs e)

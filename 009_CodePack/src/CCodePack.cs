@@ -175,11 +175,11 @@ namespace CodePack
         {
             ProcessStartInfo psi = new ProcessStartInfo();
             // Mono finds an exe's .config (binding redirects) only by a path with '/'.
-            psi.FileName = strFileName.Replace( '\\', Path.DirectorySeparatorChar );
+            psi.FileName = ( strFileName ?? "" ).Replace( '\\', Path.DirectorySeparatorChar );
             psi.UseShellExecute = true;
             if( strParam != null && strParam != "" )
             {
-                psi.Arguments = "\"" + strParam + "\"";
+                psi.Arguments = "\"" + strParam.Replace( '\\', Path.DirectorySeparatorChar ) + "\"";
             }
             if( bRunAs )
             {

@@ -39,6 +39,28 @@ namespace StoryEditor.Tests
             }
         }
 
+        [Fact]
+        public void ShellHandsTheBodyPathOnWithSlashesAndFailsWithoutAFile()
+        {
+            string strDir = Path.Combine( Path.GetTempPath(), Guid.NewGuid().ToString() );
+            Directory.CreateDirectory( strDir );
+            try
+            {
+                string strApp = Path.Combine( strDir, "app" );
+                File.WriteAllText( strApp, "#!/bin/sh\necho \"$1\" > \"$0.arg\"\n" );
+                System.Diagnostics.Process.Start( "chmod", "+x " + strApp ).WaitForExit();
+                Assert.True( CCodePack.shell( false, strApp, strDir + "\\s1.txt" ) );
+                for( int i = 0; i < 50 && !File.Exists( strApp + ".arg" ); i++ ) System.Threading.Thread.Sleep( 100 );
+                System.Threading.Thread.Sleep( 100 );
+                Assert.Equal( strDir + "/s1.txt\n", File.ReadAllText( strApp + ".arg" ) );
+                Assert.False( CCodePack.shell( null ) );
+            }
+            finally
+            {
+                Directory.Delete( strDir, true );
+            }
+        }
+
         [Theory]
         [InlineData( "", 0 )]
         [InlineData( "Story", 1 )]
