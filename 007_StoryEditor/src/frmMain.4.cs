@@ -229,7 +229,7 @@ namespace StoryEditor {
             childAddAddNode(CStoryType.Event);
         }
         private void eventSubMenu_Click(object sender, EventArgs e) {
-            
+            childAddAddNode(CStoryType.Event);
         }
         private void placeAddMenu_Click(object sender, EventArgs e) {
             childAddAddNode(CStoryType.Place);
@@ -731,11 +731,11 @@ namespace StoryEditor {
                         // prevTr's index puts the clone just before it.
                         upTr.Nodes.Insert(prevTr.Index, newTr);
 
+                        //データがまだバッファされていないのでバッファする。
+                        if (story2.isSave) story2.tmpBody = loadBody(story2);
+
                         //保存済みを外して、更新する。
                         story2.isSave = false;
-
-                        //データがまだバッファされていないのでバッファする。
-                        story2.tmpBody = loadBody(story2);
                         mStoryBoard[story2.iPos].isSave = false;
 
                         treeView.SelectedNode = newTr;

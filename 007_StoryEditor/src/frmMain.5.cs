@@ -277,6 +277,16 @@ namespace StoryEditor
     {
       // Save As works by blanking the name so saveAction asks for a new one. On cancel the old
       // name is restored, so the open story keeps its file.
+      // Saved bodies are read into tmpBody and marked unsaved, so the save writes every body
+      // beside the new file too.
+      foreach (var board in mStoryBoard)
+      {
+        if (board.isSave && !board.isDelete)
+        {
+          board.tmpBody = loadBody(board);
+          board.isSave = false;
+        }
+      }
       var oldFileName = _strFileName;
       _strFileName = "";
       saveAction();
@@ -506,7 +516,7 @@ namespace StoryEditor
         // Only the root takes bSave from the caller. openAction passes true. A template load can
         // pass false so that the next save writes the root body out.
         myStoryBoard.isSave = bSave;
-        myStoryBoard.isRoot = true;
+        myStoryBoard.isRoot = baseNode == null;
         myStoryBoard.tmpBody = "";
         myStoryBoard.isDelete = false;
         // A plain open (baseNode null) accepts only a file whose root type is "Story". A template

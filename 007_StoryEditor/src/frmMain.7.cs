@@ -2829,6 +2829,7 @@ namespace StoryEditor
             // 
             // placeSelectSubMenu
             // 
+            this.placeSelectSubMenu.DropDown = this.itemList;
             this.placeSelectSubMenu.Image = ((System.Drawing.Image)(resources.GetObject("placeSelectSubMenu.Image")));
             this.placeSelectSubMenu.Name = "placeSelectSubMenu";
             this.placeSelectSubMenu.Size = new System.Drawing.Size(150, 22);
@@ -2837,6 +2838,7 @@ namespace StoryEditor
             // 
             // buildingSelectSubMenu
             // 
+            this.buildingSelectSubMenu.DropDown = this.itemList;
             this.buildingSelectSubMenu.Image = ((System.Drawing.Image)(resources.GetObject("buildingSelectSubMenu.Image")));
             this.buildingSelectSubMenu.Name = "buildingSelectSubMenu";
             this.buildingSelectSubMenu.Size = new System.Drawing.Size(150, 22);
@@ -2845,6 +2847,7 @@ namespace StoryEditor
             // 
             // animalSelectSubMenu
             // 
+            this.animalSelectSubMenu.DropDown = this.itemList;
             this.animalSelectSubMenu.Image = ((System.Drawing.Image)(resources.GetObject("animalSelectSubMenu.Image")));
             this.animalSelectSubMenu.Name = "animalSelectSubMenu";
             this.animalSelectSubMenu.Size = new System.Drawing.Size(150, 22);
@@ -2853,6 +2856,7 @@ namespace StoryEditor
             // 
             // foodSelectSubMenu
             // 
+            this.foodSelectSubMenu.DropDown = this.itemList;
             this.foodSelectSubMenu.Image = ((System.Drawing.Image)(resources.GetObject("foodSelectSubMenu.Image")));
             this.foodSelectSubMenu.Name = "foodSelectSubMenu";
             this.foodSelectSubMenu.Size = new System.Drawing.Size(150, 22);

@@ -503,9 +503,9 @@ namespace StoryEditor
 		private string getFirstLineText(string strData)
 		{
 			var strRet = "";
-			// Only Environment.NewLine counts as a separator. Text with a lone LF stays on one
-			// line.
-			var strBodies = strData.Split(new string[] { Environment.NewLine }, StringSplitOptions.None);
+			// Only CRLF, the line break of every body, counts as a separator. Text with a lone LF
+			// stays on one line.
+			var strBodies = strData.Split(new string[] { "\r\n" }, StringSplitOptions.None);
 			if (strBodies.Length > 0)
 			{
 				strRet = strBodies[0];

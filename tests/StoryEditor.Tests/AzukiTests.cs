@@ -19,6 +19,7 @@ namespace StoryEditor.Tests
 
         void OnEvent( int eventNo, bool bEnable ) { events.Add( eventNo + ":" + bEnable ); }
         void OnFinish() { bFinished = true; }
+        void OnCount( int eventNo, int iCount, int iLineCount ) { events.Add( "count:" + iCount + ":" + iLineCount ); }
 
         static string classes( Document doc )
         {
@@ -44,7 +45,7 @@ namespace StoryEditor.Tests
         }
 
         [Fact]
-        public void ActionThreadReportsUndoAndRedoAfterTypingAndUndo()
+        public void ActionThreadReportsUndoAndRedoAfterTypingAndRowsOfFullLines()
         {
             using( var form = new Form() )
             {
@@ -53,10 +54,10 @@ namespace StoryEditor.Tests
                 IntPtr handle = form.Handle;
                 Type type = typeof( CStoryEditor ).Assembly.GetType( "StoryEditor.Threads.CActionThreads" );
                 object action = Activator.CreateInstance( type, form, azuki );
-                foreach( string name in new[] { "_DoEvent", "_DoFinish" } )
+                foreach( string name in new[] { "_DoEvent", "_DoFinish", "_DoCount" } )
                 {
                     EventInfo ev = type.GetEvent( name );
-                    ev.AddEventHandler( action, Delegate.CreateDelegate( ev.EventHandlerType, this, name == "_DoEvent" ? "OnEvent" : "OnFinish" ) );
+                    ev.AddEventHandler( action, Delegate.CreateDelegate( ev.EventHandlerType, this, name == "_DoEvent" ? "OnEvent" : name == "_DoFinish" ? "OnFinish" : "OnCount" ) );
                 }
                 Func<Func<bool>, bool> wait = done =>
                 {
@@ -72,6 +73,11 @@ namespace StoryEditor.Tests
                 azuki.Undo();
                 Assert.True( wait( () => events.Contains( "1:True" ) && events.Contains( "2:False" ) ) );
                 Assert.Equal( "", azuki.Text );
+
+                // A line exactly as long as a row is one row; one character more wraps to two.
+                int iRow = azuki.ViewWidth / azuki.View.HRulerUnitWidth;
+                azuki.Text = new string( 'あ', iRow ) + "\r\n" + new string( 'い', iRow + 1 );
+                Assert.True( wait( () => events.Contains( "count:" + ( 2 * iRow + 1 ) + ":3" ) ), string.Join( " ", events ) );
 
                 type.GetMethod( "Stop" ).Invoke( action, null );
                 Assert.True( wait( () => bFinished ) );

@@ -150,6 +150,30 @@ namespace StoryEditor.Tests
         }
 
         [Fact]
+        public void SaveAsIntoAnotherFolderWritesTheBodiesAlreadySaved()
+        {
+            Call( frm, "newStory" );
+            TreeNode root = Get<TreeView>( frm, "treeView" ).Nodes[0];
+            Edit( frm, root, "作品", "序文" );
+            SaveAs( frm, Sep );
+            string strNew = Path.Combine( Directory.CreateDirectory( Path.Combine( strDir, "copy" ) ).FullName, "copy.sep" );
+            System.Windows.Forms.Timer t = new System.Windows.Forms.Timer { Interval = 200 };
+            t.Tick += delegate
+            {
+                foreach ( Form f in Application.OpenForms.Cast<Form>().Where( x => x != frm ).ToArray() )
+                {
+                    t.Stop();
+                    f.Controls.OfType<ComboBox>().Single( x => x.Text == "作品" ).Text = strNew;
+                    f.Controls.OfType<Button>().Single( x => x.Text == "Save" ).PerformClick();
+                }
+            };
+            t.Start();
+            Call( frm, "assaveMenu_Click", null, EventArgs.Empty );
+            t.Dispose();
+            Assert.Equal( "序文", File.ReadAllText( Path.Combine( strDir, "copy", ( (CStoryBoard)root.Tag ).body ), Encoding.GetEncoding( 932 ) ) );
+        }
+
+        [Fact]
         public void StatusBarCountsCharactersWithoutLineBreaks()
         {
             Call( frm, "newStory" );

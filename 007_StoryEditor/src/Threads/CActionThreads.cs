@@ -232,7 +232,8 @@ namespace StoryEditor.Threads
 
                     int iNLine;
                     // Rows per line when iLength is 40: an empty line gives 1 and 90 characters
-                    // give 2+1=3. An exact multiple adds 2 instead of 1, so 80 characters give 4.
+                    // give 2+1=3. An exact multiple adds nothing, since a full row is one row, so 80
+                    // characters give 2.
                     if (strTmp.Length == 0)
                     {
                         iNLine = 1;
@@ -242,7 +243,7 @@ namespace StoryEditor.Threads
                         iNLine = strTmp.Length % iLength;
                         if (iNLine == 0)
                         {
-                            iNLine = 2;
+                            iNLine = 0;
                         }
                         else
                         {

@@ -99,6 +99,7 @@ namespace StoryEditor.tool
 			{
 				listName.Items.Add( getName( iType ) );
 			}
+			btnAzuki.Enabled = false;
 		}
 
 		/// <summary>

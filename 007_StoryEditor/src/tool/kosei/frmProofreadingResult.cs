@@ -274,7 +274,7 @@ namespace StoryEditor.tool.kosei
                             // The score is scaled by 100 and truncated, so 0.857 becomes 85. Only
                             // values strictly above ProofreadingScore are warnings; a score equal
                             // to the limit is a caution.
-                            int iPoint = (int)(mAlert.iScore * 100);
+                            int iPoint = (int)Math.Round(mAlert.iScore * 100);
                             if (iScore < iPoint) {
                                 // 警告
                                 bAlert1 = true;
@@ -375,7 +375,7 @@ namespace StoryEditor.tool.kosei
                         var subListItem = new ListViewItem();
                         subListItem.Tag  = mAlert;
                         subListItem.Text = mAlert.iPos.ToString();
-                        int iPoint = (int)(mAlert.iScore * 100);
+                        int iPoint = (int)Math.Round(mAlert.iScore * 100);
                         if (iScore < iPoint) {
                             // 警告
                             subListItem.ImageIndex = 2;
@@ -403,7 +403,7 @@ namespace StoryEditor.tool.kosei
                     this.listBox.Items.Add( strSuggestions );
                 }
                 lblPos.Text   = mAlert.iPos.ToString();
-                int iPoint = (int)(mAlert.iScore * 100);
+                int iPoint = (int)Math.Round(mAlert.iScore * 100);
                 lblScore.Text = iPoint.ToString();
                 lblWord.Text  = mAlert.strWord;
             }
