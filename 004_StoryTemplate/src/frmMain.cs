@@ -1526,6 +1526,31 @@ MessageBoxButtons.YesNoCancel,
             this.addTemplateNodeAction();
         }
 
+        // テンプレートを削除（メニュー・右クリックメニュー共通）
+        private void tdelMenu_Click(object sender, EventArgs e)
+        {
+            TreeNode node = this.templateView.SelectedNode;
+
+            // カテゴリや未選択では何もしない
+            if (node == null || node.Parent == null)
+                return;
+
+            if (MessageBox.Show("選択したテンプレートを削除してよろしいですか？", "Story Editor テンプレート編集",
+                                MessageBoxButtons.YesNo,
+                                MessageBoxIcon.Exclamation,
+                                MessageBoxDefaultButton.Button1) == DialogResult.Yes)
+            {
+                // 未保存（Tag が空）のテンプレートにはファイルが無い
+                if ((string)node.Tag != "")
+                {
+                    File.Delete((string)node.Tag);
+                }
+                // 削除するテンプレートの保存は確認しない（Remove で次のノードが選択される）
+                this.isSave = true;
+                node.Remove();
+            }
+        }
+
         private void saveMenu_Click(object sender, EventArgs e)
         {
             this.templateSaveAction();
@@ -1741,6 +1766,7 @@ MessageBoxButtons.YesNoCancel,
             this.tdelMenu.Name = "tdelMenu";
             this.tdelMenu.Size = new System.Drawing.Size(155, 22);
             this.tdelMenu.Text = "削除(&D)";
+            this.tdelMenu.Click += new System.EventHandler(this.tdelMenu_Click);
             // 
             // toolStripMenuItem2
             // 
@@ -2411,12 +2437,14 @@ MessageBoxButtons.YesNoCancel,
             this.新規追加NToolStripMenuItem.Name = "新規追加NToolStripMenuItem";
             this.新規追加NToolStripMenuItem.Size = new System.Drawing.Size(139, 22);
             this.新規追加NToolStripMenuItem.Text = "新規追加(&N)";
+            this.新規追加NToolStripMenuItem.Click += new System.EventHandler(this.btnAdd_Click);
             // 
             // 削除DToolStripMenuItem
             // 
             this.削除DToolStripMenuItem.Name = "削除DToolStripMenuItem";
             this.削除DToolStripMenuItem.Size = new System.Drawing.Size(139, 22);
             this.削除DToolStripMenuItem.Text = "削除(&D)";
+            this.削除DToolStripMenuItem.Click += new System.EventHandler(this.tdelMenu_Click);
             // 
             // toolStrip1
             // 
