@@ -41,12 +41,12 @@ namespace StoryDeadline
                     lvi.Tag = cd;
                     lvi.Text = cd.name;
                     string sConnectStory = "×";
-                    // The mark is ○ only when the entry is linked and its file exists at this
+                    // The mark is ○ only when the entry is linked and each of its files exists at this
                     // refresh.
                     if (cd.isStoryFile == 1)
                     {
                         string sF = cd.storyFileName;
-                        if (sF.Length >= 1 && File.Exists(sF) == true)
+                        if (sF.Length >= 1 && Array.TrueForAll(sF.Split(','), File.Exists) == true)
                         {
                             sConnectStory = "○";
                         }
@@ -521,7 +521,7 @@ namespace StoryDeadline
                     // Matching compares file names only, so linked entries with the same name in
                     // different folders all match, and each opens its own view.
                     if (cd.storyFileName != "" && cd.isStoryFile == 1 &&
-                            Path.GetFileName(cd.storyFileName) == Path.GetFileName(_targetStoryFile))
+                            Array.Exists(cd.storyFileName.Split(','), s => Path.GetFileName(s) == Path.GetFileName(_targetStoryFile)))
                     {
                         // デッドラインと一致した場合
                         var frm = new frmView(cd);

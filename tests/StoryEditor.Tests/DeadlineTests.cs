@@ -109,6 +109,22 @@ namespace StoryEditor.Tests
             }
         }
 
+        [Fact]
+        public void StoryLinkedToTwoExistingFilesIsShownLinked()
+        {
+            CDeadlineData cd = data( 100, 0, 3 );
+            cd.isStoryFile = 1;
+            string strSecond = Path.Combine( strDir, "second.sep" );
+            File.Copy( makeStory(), strSecond );
+            cd.storyFileName = Path.Combine( strDir, "novel.sep" ) + "," + strSecond;
+            new CLilac().dbUpdate( cd );
+            using( frmMain frm = new frmMain() )
+            {
+                frm.GetType().GetMethod( "RefreshEx", BindingFlags.NonPublic | BindingFlags.Instance ).Invoke( frm, null );
+                Assert.Equal( "○", ( (ListView)field( frm, "listView" ) ).Items[0].SubItems[1].Text );
+            }
+        }
+
         // The list and the view agree on the first deadline's target, days left and colour.
         [Theory]
         [InlineData( 1000, 400, 0, "600", "当日", "Green" )]
