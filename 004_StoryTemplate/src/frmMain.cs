@@ -844,7 +844,15 @@ namespace StoryTemplate
         private DialogResult templateSaveAction()
         {
             // Returns the user's answer. Callers treat Cancel, from this prompt or from the
-            // overwrite prompt, as "stay on the current template".
+            // overwrite prompt, as "stay on the current template". With an empty view, or no
+            // template entry shown (nothing or a category selected), there is nothing to save
+            // into, so No is returned without asking.
+            TreeNode shownNode = (TreeNode)treeView.Tag;
+            if (treeView.Nodes.Count == 0 || shownNode == null || shownNode.Parent == null)
+            {
+                return DialogResult.No;
+            }
+
             DialogResult result = MessageBox.Show("編集中のテンプレートを保存しますか？", "Story Editor テンプレート編集",
 MessageBoxButtons.YesNoCancel,
                         MessageBoxIcon.Exclamation,

@@ -29,6 +29,24 @@ namespace StoryEditor.Tests
             return strFile;
         }
 
+        // Clicks the button of that text on any message box the form shows.
+        private static Timer answer( string strButton )
+        {
+            Timer t = new Timer { Interval = 100 };
+            t.Tick += ( s, e ) =>
+            {
+                foreach( Form f in Application.OpenForms.Cast<Form>().Where( x => !( x is StoryTemplate.frmMain ) ).ToArray() )
+                {
+                    foreach( Button b in f.Controls.OfType<Button>().Where( x => x.Text == strButton ).ToArray() )
+                    {
+                        b.PerformClick();
+                    }
+                }
+            };
+            t.Start();
+            return t;
+        }
+
         [Fact]
         public void SelectedTemplateLoadsAndSavesTheSameXml()
         {
@@ -106,6 +124,30 @@ namespace StoryEditor.Tests
             finally
             {
                 File.Delete( strFile );
+            }
+        }
+
+        // Saving with an empty view, a category selected, or no template entry shown has no
+        // template file to write: No comes back without a prompt (answered Yes, it threw).
+        [Theory]
+        [InlineData( -1, false )]
+        [InlineData( 2, true )]
+        [InlineData( -1, true )]
+        public void SaveWithoutATemplateEntryShownAnswersNoWithoutAsking( int iCategory, bool bRoot )
+        {
+            using( StoryTemplate.frmMain frm = new StoryTemplate.frmMain() )
+            using( answer( "Yes" ) )
+            {
+                if( iCategory >= 0 )
+                {
+                    TreeView tvTemplate = field<TreeView>( frm, "templateView" );
+                    call( frm, "templateView_AfterSelect", tvTemplate, new TreeViewEventArgs( tvTemplate.Nodes[iCategory] ) );
+                }
+                if( bRoot )
+                {
+                    call( frm, "addNodeAction", CStoryType.Character );
+                }
+                Assert.Equal( DialogResult.No, call( frm, "templateSaveAction" ) );
             }
         }
     }
