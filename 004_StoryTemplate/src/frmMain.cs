@@ -179,10 +179,11 @@ namespace StoryTemplate
         private void finishEx()
         {
             // Saved on every close, whatever the template state, so the next start reopens the
-            // same layout.
+            // same layout. A minimized window lies off screen, so its normal bounds are saved.
+            Rectangle rcBounds = (this.WindowState == FormWindowState.Minimized) ? this.RestoreBounds : this.Bounds;
             StoryTemplate.Properties.Settings.Default.SplitterDistance = this.splitContainer.SplitterDistance;
-            StoryTemplate.Properties.Settings.Default.frmMainSize = this.Size;
-            StoryTemplate.Properties.Settings.Default.frmMainPoint = this.Location;
+            StoryTemplate.Properties.Settings.Default.frmMainSize = rcBounds.Size;
+            StoryTemplate.Properties.Settings.Default.frmMainPoint = rcBounds.Location;
             StoryTemplate.Properties.Settings.Default.Save();
         }
 
