@@ -672,6 +672,8 @@ namespace StoryTemplate
 
                 node.ImageIndex = iIcon;
                 node.SelectedImageIndex = iIcon;
+
+                this.isSave = false;
             }
         }
         
