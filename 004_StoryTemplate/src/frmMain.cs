@@ -686,8 +686,8 @@ namespace StoryTemplate
         // spalash アクション
         private bool splashAction(bool bRun, bool bRunAs, string strParam)
         {
-            // Returns false only when bRun is false. A missing updater still returns true, and
-            // then nothing is launched.
+            // Returns false when bRun is false or the updater is missing, so the caller opens the
+            // download page instead.
             bool bRet = true;
 
             if (bRun)
@@ -697,6 +697,10 @@ namespace StoryTemplate
                 if (File.Exists(file))
                 {
                     CCodePack.shell(bRun, file, strParam);
+                }
+                else
+                {
+                    bRet = false;
                 }
             }
             else
