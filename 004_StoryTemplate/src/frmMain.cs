@@ -914,7 +914,8 @@ MessageBoxButtons.YesNoCancel,
                     else
                     {
                         // The user is asked before an existing template of the same name is
-                        // replaced. No or Cancel returns without writing anything.
+                        // replaced; Yes also removes a renamed template's old file. No or Cancel
+                        // returns without writing anything.
                         result = MessageBox.Show("同名のテンプレートが存在します。" + Environment.NewLine + "上書きしてよろしいですか？", "Story Editor テンプレート編集",
                                             MessageBoxButtons.YesNoCancel,
                                             MessageBoxIcon.Exclamation,
@@ -922,6 +923,10 @@ MessageBoxButtons.YesNoCancel,
                         if (result == DialogResult.Yes)
                         { 
                             File.Delete(oFile);
+                            if (inFile != "")
+                            {
+                                File.Delete(inFile);
+                            }
                         }
                         else
                         {
