@@ -306,7 +306,8 @@ namespace StoryTemplate
 
                 // A missing body attribute gets a generated name built from the type's first
                 // letter, two random characters and "_". An element with neither type nor body
-                // throws at Substring, and loadStoryFile's catch then ends the whole load.
+                // throws at Substring, and loadStoryFile's catch then ends the whole load with a
+                // message.
                 if(body == "")
                 {
                     body = board.storyType.Substring(0, 1) + CCodePack.getRandomString(2) + "_";
@@ -408,6 +409,7 @@ namespace StoryTemplate
             }
             catch
             {
+                MessageBox.Show("テンプレートを読み込めませんでした");
             }
         }
 

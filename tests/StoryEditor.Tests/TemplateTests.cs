@@ -114,6 +114,7 @@ namespace StoryEditor.Tests
             try
             {
                 using( StoryTemplate.frmMain frm = new StoryTemplate.frmMain() )
+                using( answer( "OK" ) )
                 {
                     TreeView tv = field<TreeView>( frm, "treeView" );
                     call( frm, "addNodeAction", CStoryType.Story );
