@@ -38,7 +38,8 @@ namespace StoryLauncher
         public XDocument open()
         {
             // The file is read only on the first open after close. Later calls return the same
-            // document, and a failed load gives null.
+            // document, and a failed load gives null. A file that is there but cannot be read
+            // leaves its error in strError, so that save does not overwrite it.
             if (!bOpen)
             {
                 bOpen = true;
@@ -46,8 +47,12 @@ namespace StoryLauncher
                 {
                     xml = XDocument.Load(xmlFileName);
                 }
-                catch
+                catch (Exception e)
                 {
+                    if (System.IO.File.Exists(xmlFileName))
+                    {
+                        strError = e.Message;
+                    }
                     xml = null;
                 }
             }
@@ -68,9 +73,14 @@ namespace StoryLauncher
         public void save(string xmlData)
         {
             System.Text.Encoding enc = System.Text.Encoding.GetEncoding("UTF-8");
-            // Without a prior open, nothing is written and no error is raised.
+            // Without a prior open, nothing is written and no error is raised. After an open that
+            // could not read the file, the file is kept and the error is raised.
             if (bOpen)
             {
+                if (strError != "")
+                {
+                    throw new System.IO.IOException(strError);
+                }
                 System.IO.File.WriteAllText(xmlFileName, xmlData, enc);
             }
 

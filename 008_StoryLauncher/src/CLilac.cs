@@ -122,6 +122,7 @@ namespace StoryLauncher
             _CLauncher.open();
             _CLauncher.save(xmlData);
             _CLauncher.close();
+            bRet = true;
 
             return bRet;
 

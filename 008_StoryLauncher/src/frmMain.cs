@@ -1,7 +1,9 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using CodePack;
 
@@ -37,6 +39,21 @@ namespace StoryLauncher
         {
             CCodePack.setJumpList( bShowRecentCategory, bShowFrequentCategory, mJumpItems );
         }
+
+        /// <summary>
+        /// Files matching strPattern in pDir and all its subfolders. A folder that cannot be read
+        /// is skipped, and the rest are still searched.
+        /// </summary>
+        private static IEnumerable<FileInfo> enumerateFiles( DirectoryInfo pDir, string strPattern )
+        {
+            try
+            {
+                return pDir.GetFiles( strPattern ).Concat(
+                    pDir.GetDirectories().SelectMany( d => enumerateFiles( d, strPattern ) ) );
+            } catch {
+                return new FileInfo[0];
+            }
+        }
         
         private CJumpItem[] addJumpItems( CJumpItem[] jumpItems )
         {
@@ -49,12 +66,12 @@ namespace StoryLauncher
 
             if( strPath != "" )
             {
-                // Any exception during enumeration, such as a subfolder that cannot be read, ends
-                // the scan. Items found before it are still returned.
+                // A subfolder that cannot be read is skipped (enumerateFiles). Any other exception
+                // ends the scan. Items found before it are still returned.
                 try
                 {
                     DirectoryInfo pDir = new System.IO.DirectoryInfo( strPath );
-                    foreach( FileInfo pFile in pDir.EnumerateFiles( "*.sep", System.IO.SearchOption.AllDirectories ) )
+                    foreach( FileInfo pFile in enumerateFiles( pDir, "*.sep" ) )
                     {
                         // IndexOf is case-sensitive, so "loadBackup" is checked on its own and is
                         // not caught by "backup". The test runs on the full path, so every file
@@ -225,13 +242,13 @@ namespace StoryLauncher
             colNo.Width = Properties.Settings.Default.colNo;
             colLastDate.Width = Properties.Settings.Default.colLastDate;
 
-            // The first argument is the launcher's own path, so it is skipped by name. Every other
-            // argument is opened with its associated program. Jump list tasks pass a story file
-            // path this way, because they leave ApplicationPath unset and so start this
-            // executable.
+            // The first argument is the launcher's own path, under whatever name the exe has, so
+            // it is skipped. Every other argument is opened with its associated program. Jump list
+            // tasks pass a story file path this way, because they leave ApplicationPath unset and
+            // so start this executable.
             foreach( string str in System.Environment.GetCommandLineArgs() )
             {
-                if( str.IndexOf("StoryLauncher.exe")<0 && str.IndexOf("StoryLauncher.vshost.exe")<0 )
+                if( str != System.Environment.GetCommandLineArgs()[0] )
                 {
                     CCodePack.shell( str );
                 }

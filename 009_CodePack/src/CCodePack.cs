@@ -131,7 +131,8 @@ namespace CodePack
                 }
                 if( c.Arguments != "" )
                 {
-                    j1.Arguments = c.Arguments;
+                    // Quoted, so that a path holding spaces reaches the program as one argument.
+                    j1.Arguments = "\"" + c.Arguments + "\"";
                 }
                 if( c.Description != "" )
                 {

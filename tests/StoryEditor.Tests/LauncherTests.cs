@@ -2,7 +2,9 @@ using System;
 using System.Drawing;
 using System.IO;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
+using CodePack;
 using StoryLauncher;
 using Xunit;
 
@@ -34,6 +36,11 @@ namespace StoryEditor.Tests
             Type t = typeof( CLilac ).Assembly.GetType( "StoryLauncher.Properties.Settings" );
             t.GetProperty( strName ).SetValue( t.GetProperty( "Default" ).GetValue( null ), value );
         }
+
+        // Root reads every folder; with this thread's file system user dropped to nobody, a folder
+        // of mode 000 cannot be read, as for an ordinary user.
+        [DllImport( "libc" )]
+        private static extern int setfsuid( int uid );
 
         private static object call( object o, string strName, params object[] args )
         {
@@ -78,6 +85,16 @@ namespace StoryEditor.Tests
 
             Assert.Single( dd );
             Assert.False( dd[0].bData );
+        }
+
+        [Fact]
+        public void SaveKeepsAnXmlFileThatCouldNotBeRead()
+        {
+            File.WriteAllText( strXml, "<root><launcher>" );
+
+            Assert.False( new CLilac().dbSelect()[0].bData );
+            Assert.Throws<IOException>( () => new CLilac().dbSave( new[] { data( "a", "/a.sep" ) } ) );
+            Assert.Equal( "<root><launcher>", File.ReadAllText( strXml ) );
         }
 
         [Theory]
@@ -135,6 +152,54 @@ namespace StoryEditor.Tests
                 Assert.Equal( strNew, dd[1].storyFileName );
                 Assert.Equal( 1, dd[1].index );
             }
+        }
+
+        [Fact]
+        public void ScanGoesOnPastAFolderThatCannotBeRead()
+        {
+            string strLocked = Path.Combine( strDir, "locked" );
+            string strFile = Path.Combine( strDir, "novel", "part", "story.sep" );
+            Directory.CreateDirectory( strLocked );
+            Directory.CreateDirectory( Path.GetDirectoryName( strFile ) );
+            File.WriteAllText( strFile, "" );
+            System.Diagnostics.Process.Start( "chmod", "000 " + strLocked ).WaitForExit();
+            setSetting( "defaultFolder", strDir );
+            setSetting( "autoRegist", true );
+
+            using( frmMain f = new frmMain() )
+            {
+                FieldInfo fi = typeof( frmMain ).GetField( "_dd", BindingFlags.NonPublic | BindingFlags.Instance );
+                fi.SetValue( f, new[] { new CLauncherData() } );
+                setfsuid( 65534 );
+                try
+                {
+                    call( f, "addFileList" );
+                }
+                finally
+                {
+                    setfsuid( 0 );
+                    System.Diagnostics.Process.Start( "chmod", "700 " + strLocked ).WaitForExit();
+                }
+
+                Assert.Equal( new[] { strFile }, Array.ConvertAll( (CLauncherData[])fi.GetValue( f ), d => d.storyFileName ) );
+            }
+        }
+
+        [Fact]
+        public void JumpListTaskKeepsAPathWithSpacesAsOneArgument()
+        {
+            StringWriter sw = new StringWriter();
+            TextWriter old = Console.Out;
+            Console.SetOut( sw );
+            try
+            {
+                frmMain.setJumpList( false, false, new[] { new CJumpItem { Title = "my story", Arguments = "/novel/my story.sep" } } );
+            }
+            finally
+            {
+                Console.SetOut( old );
+            }
+            Assert.Contains( "my story \"/novel/my story.sep\"", sw.ToString() );
         }
 
         [Theory]
