@@ -388,6 +388,7 @@ namespace StoryDeadline
             {
                 RefreshEx();
             }
+            frm.Dispose();
         }
 
         private void btnClose_Click(object sender, EventArgs e)
@@ -402,6 +403,7 @@ namespace StoryDeadline
             {
                 RefreshEx();
             }
+            frm.Dispose();
         }
 
         private void btnEdit_Click(object sender, EventArgs e)
@@ -415,6 +417,7 @@ namespace StoryDeadline
             {
                 RefreshEx();
             }
+            frm.Dispose();
         }
 
         private void timer_Tick(object sender, EventArgs e)
@@ -465,6 +468,7 @@ namespace StoryDeadline
                         {
                             RefreshEx();
                         }
+                        frm.Dispose();
                         break;
                     }
                 case 3: 
@@ -474,6 +478,7 @@ namespace StoryDeadline
                         {
                             RefreshEx();
                         }
+                        frm.Dispose();
                         break;
                     }
             }
@@ -506,6 +511,7 @@ namespace StoryDeadline
             {
                 frmWait frm = new frmWait(cd, true);
                 frm.ShowDialog();
+                frm.Dispose();
             }
             RefreshEx();
         }
