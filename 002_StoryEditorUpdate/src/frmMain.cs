@@ -89,14 +89,15 @@ namespace StoryEditorUpdate
 
             try
             {
-                WebClient wc = new WebClient();
-                Stream st = wc.OpenRead(strUrl);
+                string strResult;
                 // The version text from the server is read as Shift_JIS.
                 Encoding enc = Encoding.GetEncoding("Shift_JIS");
-                StreamReader sr = new StreamReader(st, enc);
-                string strResult = sr.ReadToEnd();
-                sr.Close();
-                st.Close();
+                using (WebClient wc = new WebClient())
+                using (Stream st = wc.OpenRead(strUrl))
+                using (StreamReader sr = new StreamReader(st, enc))
+                {
+                    strResult = sr.ReadToEnd();
+                }
 
                 string strVersion = FileVersionInfo.GetVersionInfo(strFileName).FileVersion;
 
