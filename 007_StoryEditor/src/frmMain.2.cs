@@ -470,10 +470,13 @@ namespace StoryEditor
             // must run again after the tree changes for keywords to update.
             CStoryEditor xml = new CStoryEditor();
             xml.loadFileName = _strFileName;
-            xml.nodeConfig1 = searchNode(treeView.TopNode, CStoryType.Config1);
-            xml.nodeConfig2 = searchNode(treeView.TopNode, CStoryType.Config2);
-            xml.nodeConfig3 = searchNode(treeView.TopNode, CStoryType.Config3);
-            xml.nodeConfig4 = searchNode(treeView.TopNode, CStoryType.Config4);
+            // The search starts at the root, not at the first visible node of a scrolled tree; an
+            // empty tree (at start) gives no root.
+            TreeNode nRoot = treeView.Nodes.Count > 0 ? treeView.Nodes[0] : null;
+            xml.nodeConfig1 = searchNode(nRoot, CStoryType.Config1);
+            xml.nodeConfig2 = searchNode(nRoot, CStoryType.Config2);
+            xml.nodeConfig3 = searchNode(nRoot, CStoryType.Config3);
+            xml.nodeConfig4 = searchNode(nRoot, CStoryType.Config4);
             azukiBody.Highlighter = xml.CStoryHighlighter;
         }
         #endregion

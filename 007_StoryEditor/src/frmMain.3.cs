@@ -123,12 +123,17 @@ namespace StoryEditor
 		{
 			// The tree and the board array are cleared together, so every remaining node's Tag
 			// still indexes into mStoryBoard.
-			if (chkNewFileOK("ストーリボードが変更されています。保存しますか？", MessageBoxDefaultButton.Button1))
+			// Yes here discards the unsaved boards, so the question asks that and not to save.
+			if (chkNewFileOK("ストーリボードが変更されています。保存せずに新規作成しますか？", MessageBoxDefaultButton.Button1))
 			{
 				// ツリーリセット
 				treeView.Nodes.Clear();
 				// ストーリボードをリセット
 				mStoryBoard = null;
+				// The file name is cleared only with the tree, so the new tree is unsaved and a kept
+				// tree keeps its file. loadBody and reloadAction then read no body files from the old
+				// project folder.
+				_strFileName = "";
 				// メニュー関連非アクティブに変更
 				menuEnableAction(false);
 				// ルート追加
@@ -147,9 +152,6 @@ namespace StoryEditor
 				// 自動保存
 				saveAction();
 			}
-			// Clearing the file name before newStory makes the new tree unsaved. loadBody and
-			// reloadAction then read no body files from the old project folder.
-			_strFileName = "";
 			// 新規ファイル作成
 			newStory();
 			// タイトルを表示

@@ -228,6 +228,9 @@ namespace StoryEditor
                 }
                 else if (result == DialogResult.No)
                 {
+                    // The declined name is dropped, so a later save asks again instead of
+                    // overwriting it.
+                    _strFileName = "";
                     ret = false;
                 }
             }
@@ -275,8 +278,8 @@ namespace StoryEditor
 
     private void assaveMenu_Click(object sender, EventArgs e)
     {
-      // Save As works by blanking the name so saveAction asks for a new one. On cancel the old
-      // name is restored, so the open story keeps its file.
+      // Save As works by blanking the name so saveAction asks for a new one. On cancel, or a
+      // declined overwrite, the old name is restored, so the open story keeps its file.
       // Saved bodies are read into tmpBody and marked unsaved, so the save writes every body
       // beside the new file too.
       foreach (var board in mStoryBoard)

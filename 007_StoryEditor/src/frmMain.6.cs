@@ -588,13 +588,13 @@ namespace StoryEditor
 			//privateConfig
 			TreeNode privateConfigStory = this.searchNode((TreeNode)treeView.Nodes[0] , CStoryType.Config5);
 			//CONFIG01
-			TreeNode config1Story = this.searchNode(this.treeView.TopNode , CStoryType.Config1);
+			TreeNode config1Story = this.searchNode((TreeNode)treeView.Nodes[0] , CStoryType.Config1);
 			//CONFIG02
-			TreeNode config2Story = this.searchNode(this.treeView.TopNode , CStoryType.Config2);
+			TreeNode config2Story = this.searchNode((TreeNode)treeView.Nodes[0] , CStoryType.Config2);
 			//CONFIG03
-			TreeNode config3Story = this.searchNode(this.treeView.TopNode , CStoryType.Config3);
+			TreeNode config3Story = this.searchNode((TreeNode)treeView.Nodes[0] , CStoryType.Config3);
 			//CONFIG04
-			TreeNode config4Story = this.searchNode(this.treeView.TopNode , CStoryType.Config4);
+			TreeNode config4Story = this.searchNode((TreeNode)treeView.Nodes[0] , CStoryType.Config4);
 			//
 			if(config1Story == null || config2Story == null || config3Story == null || config4Story == null || privateConfigStory == null)
 			{
@@ -611,7 +611,7 @@ namespace StoryEditor
 					{
 						// The Config5 parent has to be created first, because the four word-list
 						// nodes are added under it.
-						privateConfigStory = this.newStory(false, true , this.treeView.TopNode , CStoryType.Config5 , "個別設定");
+						privateConfigStory = this.newStory(false, true , this.treeView.Nodes[0] , CStoryType.Config5 , "個別設定");
 						// DoEvents lets the tree finish updating before the next node is added
 						// under it.
 						Application.DoEvents();

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -66,6 +67,36 @@ namespace StoryEditor.Tests
         {
             typeof( frmMain ).GetProperty( "_strFileName", BindingFlags.Instance | BindingFlags.NonPublic ).SetValue( f, strFile );
             Assert.True( (bool)Call( f, "saveAction" ) );
+        }
+
+        // Answers the dialogs as they open (Mono's): the save dialog gets strFile as the name, each
+        // message box the next of strButtons (its text is kept in texts), any other window closes.
+        System.Windows.Forms.Timer Answer( List<string> texts, string strFile, params string[] strButtons )
+        {
+            System.Windows.Forms.Timer t = new System.Windows.Forms.Timer { Interval = 200 };
+            t.Tick += delegate
+            {
+                foreach ( Form f in Application.OpenForms.Cast<Form>().Where( x => x != frm && x.DialogResult == DialogResult.None ).ToArray() )
+                {
+                    FieldInfo fi = f.GetType().GetField( "msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic );
+                    if ( fi != null )
+                    {
+                        texts.Add( (string)fi.GetValue( f ) );
+                        f.Controls.OfType<Button>().Single( x => x.Text == strButtons[texts.Count - 1] ).PerformClick();
+                    }
+                    else if ( f.Controls.OfType<Button>().Any( x => x.Text == "Save" ) )
+                    {
+                        f.Controls.OfType<ComboBox>().Single( x => x.Text == "作品" ).Text = strFile;
+                        f.Controls.OfType<Button>().Single( x => x.Text == "Save" ).PerformClick();
+                    }
+                    else
+                    {
+                        f.Close();
+                    }
+                }
+            };
+            t.Start();
+            return t;
         }
 
         [Fact]
@@ -171,6 +202,79 @@ namespace StoryEditor.Tests
             Call( frm, "assaveMenu_Click", null, EventArgs.Empty );
             t.Dispose();
             Assert.Equal( "序文", File.ReadAllText( Path.Combine( strDir, "copy", ( (CStoryBoard)root.Tag ).body ), Encoding.GetEncoding( 932 ) ) );
+        }
+
+        // 新規作成 with unsaved boards, after No to saving: the second question asks to discard them.
+        // No keeps the story and its file; Yes starts a new, unsaved story.
+        [Theory]
+        [InlineData( false )]
+        [InlineData( true )]
+        public void NewAfterNoToSavingAsksToDiscardAndNoKeepsTheStoryWithItsFile( bool bDiscard )
+        {
+            Call( frm, "newStory" );
+            TreeNode root = Get<TreeView>( frm, "treeView" ).Nodes[0];
+            Edit( frm, root, "作品", "序文" );
+            SaveAs( frm, Sep );
+            Edit( frm, root, "作品", "書き足した" );
+            List<string> texts = new List<string>();
+            using ( Answer( texts, null, "No", bDiscard ? "Yes" : "No" ) )
+            {
+                Call( frm, "newAction" );
+            }
+            Assert.Equal( "ストーリボードが変更されています。保存せずに新規作成しますか？", texts[1] );
+            Assert.Equal( bDiscard, root != Get<TreeView>( frm, "treeView" ).Nodes[0] );
+            Assert.Equal( bDiscard ? "" : Sep, Get<string>( frm, "_strFileName" ) );
+        }
+
+        [Fact]
+        public void SaveAsDeclinedOverAnExistingFileKeepsTheStorysOwnFile()
+        {
+            Call( frm, "newStory" );
+            Edit( frm, Get<TreeView>( frm, "treeView" ).Nodes[0], "作品", "序文" );
+            SaveAs( frm, Sep );
+            string strOther = Path.Combine( strDir, "other.sep" );
+            File.WriteAllText( strOther, "別の作品" );
+            List<string> texts = new List<string>();
+            using ( Answer( texts, strOther, "No" ) )
+            {
+                Call( frm, "assaveMenu_Click", null, EventArgs.Empty );
+            }
+            Assert.StartsWith( "ファイルが存在します。", texts.Single() );
+            Assert.Equal( Sep, Get<string>( frm, "_strFileName" ) );
+            Assert.True( (bool)Call( frm, "saveAction" ) );
+            Assert.Equal( "別の作品", File.ReadAllText( strOther ) );
+        }
+
+        // 個別設定 with the tree scrolled: the settings nodes go under the root, are found the next
+        // time (no second question) and their words colour the body.
+        [Fact]
+        public void ProjectSettingsOfAScrolledTreeGoUnderTheRootOnceAndColourTheirWords()
+        {
+            TreeView tree = Get<TreeView>( frm, "treeView" );
+            Call( frm, "newStory" );
+            TreeNode root = tree.Nodes[0];
+            for ( int i = 0; i < 40; i++ )
+            {
+                Call( frm, "newStory", root, CStoryType.Story );
+            }
+            root.Expand();
+            tree.TopNode = root.Nodes[30];
+            using ( Answer( new List<string>(), null, "Yes" ) )
+            {
+                Call( frm, "pConfigAction" );
+            }
+            TreeNode config = root.Nodes.Cast<TreeNode>().Single( x => ( (CStoryBoard)x.Tag ).storyType == CStoryType.Config5 );
+            ( (CStoryBoard)config.Nodes.Cast<TreeNode>().Single( x => ( (CStoryBoard)x.Tag ).storyType == CStoryType.Config1 ).Tag ).tmpBody = "竜王城";
+            tree.TopNode = root.Nodes[30];
+            List<string> again = new List<string>();
+            using ( Answer( again, null, "No" ) )
+            {
+                Call( frm, "pConfigAction" );
+            }
+            Assert.Empty( again );
+            Sgry.Azuki.WinForms.AzukiControl azuki = Get<Sgry.Azuki.WinForms.AzukiControl>( frm, "azukiBody" );
+            azuki.Document.Text = "竜王城";
+            Assert.Equal( Sgry.Azuki.CharClass.Keyword, azuki.Document.GetCharClass( 0 ) );
         }
 
         [Fact]
