@@ -311,6 +311,7 @@ namespace StoryEditor
 				}
 				else
 				{
+					adSpaceLink.Visible = false;
 					adSpace.Visible = true;
 					adSpace.Text = "広告募集中";
 					adSpace.ToolTipText = "広告募集中";

@@ -1165,14 +1165,15 @@ namespace StoryEditor
 			//
 			try
 			{
-				WebClient wc = new WebClient();
-				Stream st = wc.OpenRead(file);
+				string s;
 				// The version text is read as code page 932 (Shift_JIS).
 				Encoding enc = Encoding.GetEncoding(932);
-				StreamReader sr = new StreamReader(st, enc);
-				string s = sr.ReadToEnd();
-				sr.Close();
-				st.Close();
+				using (WebClient wc = new WebClient())
+				using (Stream st = wc.OpenRead(file))
+				using (StreamReader sr = new StreamReader(st, enc))
+				{
+					s = sr.ReadToEnd();
+				}
 				//
 				string v = Application.ProductVersion;
 				string[] sv = s.Split('.');

@@ -2191,6 +2191,7 @@ namespace StoryEditor
             // 
             // lblCount
             // 
+            this.lblCount.DoubleClickEnabled = true;
             this.lblCount.Name = "lblCount";
             this.lblCount.Size = new System.Drawing.Size(52, 19);
             this.lblCount.Text = "lblCount";

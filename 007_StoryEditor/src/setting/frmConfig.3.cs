@@ -437,9 +437,9 @@ namespace StoryEditor.setting
                     versionInfo = FileVersionInfo.GetVersionInfo(openFileDialog.FileName);
                     // The name comes from the file's ProductName. For example, picking a file
                     // whose ProductName is "Notepad" sets the name to "Notepad". When the
-                    // ProductName is an empty string, versionInfo.FileName is used instead.
+                    // ProductName is missing or empty, versionInfo.FileName is used instead.
                     string productName = versionInfo.ProductName;
-                    if (productName != "")
+                    if (!string.IsNullOrEmpty(productName))
                     {
                         txtAppName.Text = productName;
                     }

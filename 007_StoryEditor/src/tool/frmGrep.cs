@@ -314,7 +314,7 @@ namespace StoryEditor.tool
 				if( node.Nodes.Count > 0 )
 				{
 					bool retVal = nodeSearch( sb , node , iPos );
-					if( retVal == true ) break;
+					if( retVal == true ) return true;
 				}
 
 				CStoryBoard mObj = (CStoryBoard)( node.Tag );
