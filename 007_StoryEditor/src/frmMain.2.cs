@@ -93,8 +93,15 @@ namespace StoryEditor
                     {
                         // The first non-interface type that can be created and implements
                         // IStoryEditorPlugin is taken as the plug-in; later types in the assembly
-                        // are never examined.
-                        storyEditorPlugin = Activator.CreateInstance(t) as IStoryEditorPlugin;
+                        // are never examined. A type that cannot be created is skipped.
+                        try
+                        {
+                            storyEditorPlugin = Activator.CreateInstance(t) as IStoryEditorPlugin;
+                        }
+                        catch
+                        {
+                            continue;
+                        }
                         if (storyEditorPlugin != null)
                         {
                             break;

@@ -667,10 +667,16 @@ namespace StoryEditor
 					if (!t.IsInterface)
 					{
 						// Every non-interface type is instantiated in turn, until one implements
-						// IStoryEditorPlugin. Abstract types or types without a public
-						// parameterless constructor make CreateInstance throw, and nothing here
-						// catches that.
-						mPlugin = Activator.CreateInstance(t) as IStoryEditorPlugin;
+						// IStoryEditorPlugin. Static or abstract types, or types without a public
+						// parameterless constructor, make CreateInstance throw and are skipped.
+						try
+						{
+							mPlugin = Activator.CreateInstance(t) as IStoryEditorPlugin;
+						}
+						catch
+						{
+							continue;
+						}
 						if (mPlugin != null)
 						{
 							break;
@@ -765,7 +771,15 @@ namespace StoryEditor
 									// クラスがインターフェースの実装かを調べる
 									if (!t.IsInterface)
 									{
-										mPlugin = Activator.CreateInstance(t) as IStoryEditorPlugin;
+										// A type that cannot be created is skipped.
+										try
+										{
+											mPlugin = Activator.CreateInstance(t) as IStoryEditorPlugin;
+										}
+										catch
+										{
+											continue;
+										}
 										if (mPlugin != null)
 										{
 											break;

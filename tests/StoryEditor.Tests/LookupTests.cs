@@ -205,7 +205,8 @@ namespace StoryEditor.Tests
             Assert.Equal(strError, Call(typeof(kosei.frmKoseiRun), "errorMessage", strResult));
         }
 
-        // Runs CProofreadingThreads on lines with the options frmProofreading saved; returns status:word,word per line.
+        // Runs CProofreadingThreads on lines with the options frmProofreading saved; returns status:word,word per line
+        // ("error" for an error result).
         private static string[] Proofread(string strKey, params string[] lines)
         {
             var results = new System.Collections.Generic.List<string>();
@@ -216,7 +217,7 @@ namespace StoryEditor.Tests
                 CProofreading[] mLines = lines.Select((s, i) => new CProofreading { strBody = s, iLine = i + 1 }).ToArray();
                 Type type = typeof(CProofreading).Assembly.GetType("StoryEditor.Threads.CProofreadingThreads");
                 object thread = Activator.CreateInstance(type, frm, mLines, strKey);
-                Action<bool, CProofreading> onResult = (b, tp) => results.Add(tp.iStatus + ":" + string.Join(",", tp.mAlerts.Select(a => a.strWord)));
+                Action<bool, CProofreading> onResult = (b, tp) => results.Add(b ? "error" : tp.iStatus + ":" + string.Join(",", tp.mAlerts.Select(a => a.strWord)));
                 Action onFinish = () => bFinish = true;
                 type.GetEvent("_DoResult").AddEventHandler(thread, Delegate.CreateDelegate(type.GetEvent("_DoResult").EventHandlerType, onResult.Target, onResult.Method));
                 type.GetEvent("_DoFinish").AddEventHandler(thread, Delegate.CreateDelegate(type.GetEvent("_DoFinish").EventHandlerType, onFinish.Target, onFinish.Method));
@@ -248,11 +249,34 @@ namespace StoryEditor.Tests
             Assert.Equal(new[] { strFirst, "0:" }, Proofread("storyeditor-apikey", "おはよございます、物語ろ読む。", "晴れ。"));
         }
 
-        [Fact]
-        public void ProofreadingWithAnUnknownKeyStopsAtTheFirstLine()
+        [Theory]
+        [InlineData(false, "", "1401:")]
+        [InlineData(true, "storyeditor-apikey", "error")]
+        public void ProofreadingWithAnUnknownKeyOrTheServiceDownStopsAtTheFirstLineWithItsResult(bool bDown, string strKey, string strResult)
         {
             Set("Proofreading_WaitTimer", 0);
-            Assert.Equal(new[] { "1401:" }, Proofread("", "おはよございます。", "晴れ。"));
+            if (bDown)
+            {
+                WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:" + LookupServer.FreePort());
+            }
+            Assert.Equal(new[] { strResult }, Proofread(strKey, "おはよございます。", "晴れ。"));
+        }
+
+        // An alert scored above the limit is a warning unless its word holds a listed character;
+        // an empty list excludes nothing.
+        [Theory]
+        [InlineData("", 2)]
+        [InlineData("ご", 0)]
+        public void ProofreadingAlertIsExcludedOnlyByAListedCharacter(string strExclude, int iImage)
+        {
+            Set("Proofreading_ScoreWord", strExclude);
+            using (var frm = new tool.kosei.frmProofreadingResult(new AzukiControl()))
+            {
+                CProofreading tp = new CProofreading { iStatus = 1, mAlerts = new[] { new CProofreadingAlert { strWord = "おはよございます", iScore = 0.9 } } };
+                Call(frm, "DoResult", false, tp);
+                Assert.Equal(iImage, Field<ListView>(frm, "listView").Items[0].ImageIndex);
+            }
+            Set("Proofreading_ScoreWord", "、。");
         }
     }
 }

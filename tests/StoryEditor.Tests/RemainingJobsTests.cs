@@ -1,4 +1,6 @@
 using System;
+using System.CodeDom.Compiler;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -8,6 +10,7 @@ using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using CPlugIn;
+using Microsoft.CSharp;
 using StoryEditorCore;
 using Xunit;
 using Timer = System.Windows.Forms.Timer;
@@ -85,11 +88,13 @@ namespace StoryEditor.Tests
             return new[] { root, child };
         }
 
-        // One timer tick (the minute), then the UI waits until the started job has finished.
-        void TickAndWait()
+        // One timer tick (the minute), then the UI (after doing whileRunning) waits until the
+        // started job has finished.
+        void TickAndWait( Action whileRunning = null )
         {
             Timer timer = Get<Timer>( "timer" );
             Call( "timer_Tick", null, EventArgs.Empty );
+            if( whileRunning != null ) whileRunning();
             for( int i = 0; i < 200 && (bool)timer.Tag; i++ )
             {
                 Thread.Sleep( 50 );
@@ -142,6 +147,27 @@ namespace StoryEditor.Tests
             Assert.Equal( "　一行目\r\n　「会話」\r\n\r\n　済み", Get<Sgry.Azuki.WinForms.AzukiControl>( "azukiBody" ).Document.Text );
         }
 
+        // A plug-in DLL whose first type cannot be created (a static helper class): selecting a
+        // node and its configuration skip that type and reach the plug-in.
+        [Fact]
+        public void PluginAfterAStaticHelperTypeIsReachedOnSelectAndConfig()
+        {
+            TreeNode[] nodes = SavedStory( "本文" );
+            string strDll = Path.Combine( strDir, "HelperFirst.dll" );
+            CompilerResults r = new CSharpCodeProvider().CompileAssemblyFromSource(
+                new CompilerParameters( new[] { "System.Windows.Forms.dll", typeof( IStoryEditorPlugin ).Assembly.Location, typeof( StoryEditorSamplePlugin.CSamplePlugin ).Assembly.Location }, strDll ),
+                "static class Helper { } public class Plugin : StoryEditorSamplePlugin.CSamplePlugin { }" );
+            Assert.Empty( r.Errors );
+            typeof( frmMain ).GetField( "mPluginFileList", BindingFlags.Instance | BindingFlags.NonPublic ).SetValue( frm, new[] { strDll } );
+
+            Get<TreeView>( "treeView" ).SelectedNode = nodes[1];
+            using( Answer( "Yes" ) )
+            {
+                Call( "pluginConfig_OnClick", new ToolStripMenuItem { Tag = strDll }, EventArgs.Empty );
+            }
+            Assert.Equal( "1", File.ReadAllText( Path.ChangeExtension( strDll, ".ini" ) ) );
+        }
+
         [Fact]
         public void PluginWhoseFolderIsGoneDoesNothing()
         {
@@ -165,6 +191,71 @@ namespace StoryEditor.Tests
 
             Assert.Contains( "title=\"次郎\"", File.ReadAllText( Sep ) );
             Assert.Equal( "書き直した。", Read( Path.Combine( strDir, ( (CStoryBoard)nodes[1].Tag ).body ) ) );
+        }
+
+        // The user deletes a node while the auto-save waits on writing the body before it (a pipe
+        // here): the save keeps the tree it started with, so the next node is not lost.
+        [Fact]
+        public void AutoSaveKeepsTheTreeItStartedWithWhileTheUserDeletesANode()
+        {
+            Set( "AutoSave", true );
+            Set( "AutoSaveTime", 1 );
+            TreeNode[] nodes = SavedStory( "本文" );
+            TreeNode b = (TreeNode)Call( "newStory", nodes[0], CStoryType.Item );
+            TreeNode c = (TreeNode)Call( "newStory", nodes[0], CStoryType.Item );
+            Get<TreeView>( "treeView" ).SelectedNode = nodes[1];
+            Get<Sgry.Azuki.WinForms.AzukiControl>( "azukiBody" ).Document.Text = "書き直した。";
+            string strPipe = Path.Combine( strDir, ( (CStoryBoard)nodes[1].Tag ).body );
+            File.Delete( strPipe );
+            Process.Start( "mkfifo", "\"" + strPipe + "\"" ).WaitForExit();
+
+            TickAndWait( () =>
+            {
+                Thread.Sleep( 500 );
+                nodes[1].Remove();
+                using( StreamReader reader = new StreamReader( new FileStream( strPipe, FileMode.Open, FileAccess.Read, FileShare.ReadWrite ) ) )
+                {
+                    reader.ReadToEnd();
+                }
+            } );
+
+            string strXml = File.ReadAllText( Sep );
+            foreach( TreeNode node in new[] { nodes[1], b, c } )
+            {
+                Assert.Contains( "body=\"" + ( (CStoryBoard)node.Tag ).body + "\"", strXml );
+            }
+        }
+
+        // A body or backup folder that a job cannot write (a folder or a file in its place) ends
+        // the job with its status shown; the editor goes on.
+        [Theory]
+        [InlineData( "AutoSave", "imgAutoSave", "自動保存(待機:次回:1分後)" )]
+        [InlineData( "AutoBackup", "imgAutoBackup", "自動バックアップ(待機:次回:1分後)" )]
+        public void JobThatCannotWriteEndsWithItsStatusShown( string strJob, string strLabel, string strStatus )
+        {
+            string strBackup = Path.Combine( strDir, "backup" );
+            Set( strJob, true );
+            Set( strJob + "Time", 1 );
+            Set( "backupFolder", strBackup );
+            TreeNode[] nodes = SavedStory( "本文" );
+            Get<TreeView>( "treeView" ).SelectedNode = nodes[1];
+            Get<Sgry.Azuki.WinForms.AzukiControl>( "azukiBody" ).Document.Text = "書き直した。";
+            string strBody = Path.Combine( strDir, ( (CStoryBoard)nodes[1].Tag ).body );
+            File.Delete( strBody );
+            Directory.CreateDirectory( strBody );
+            File.WriteAllText( Path.Combine( Directory.CreateDirectory( strBackup ).FullName, "story" ), "" );
+
+            TickAndWait();
+
+            Assert.Equal( strStatus, Get<ToolStripStatusLabel>( strLabel ).Text );
+        }
+
+        [Fact]
+        public void NoJobStartsWhileAutoSaveAndAutoBackupAreOff()
+        {
+            SavedStory( "本文" );
+            Call( "timer_Tick", null, EventArgs.Empty );
+            Assert.False( (bool)Get<Timer>( "timer" ).Tag );
         }
 
         // Auto-save is off: only the backup runs. A story file that cannot be written in the

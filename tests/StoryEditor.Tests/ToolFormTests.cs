@@ -1,6 +1,8 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using CodePack;
 using Sgry.Azuki.WinForms;
@@ -166,6 +168,53 @@ namespace StoryEditor.Tests
                 call( frm, "insertAction" );
                 Assert.Equal( list.Items[0] + "は猫", az.Text );
             }
+        }
+
+        // The last line, without a line break, is listed too. A line saved as WAV leaves the
+        // next one read aloud to the audio device, so the file stays as it was.
+        [Fact]
+        public void SpeechListsTheLastLineAndReadsToTheDeviceAfterAWaveFile()
+        {
+            string strWav = Path.Combine( Path.GetTempPath(), Guid.NewGuid().ToString( "N" ) + ".wav" );
+            int iAnswered = 0;
+            // The save dialog opens in the work folder; other tests leave it at a deleted folder.
+            object settings = typeof( frmSpeech ).Assembly.GetType( "StoryEditor.Properties.Settings" ).GetProperty( "Default" ).GetValue( null );
+            settings.GetType().GetProperty( "saveFolder" ).SetValue( settings, Path.GetTempPath() );
+            using( frmSpeech frm = new frmSpeech( editor( "一行目\r\n二行目は長い文です", 0, 0 ), "" ) )
+            using( System.Windows.Forms.Timer t = new System.Windows.Forms.Timer { Interval = 200 } )
+            {
+                // Answers the save dialog with strWav and each message box with OK.
+                t.Tick += delegate
+                {
+                    foreach( Form f in Application.OpenForms.Cast<Form>().Where( x => x != frm ).ToArray() )
+                    {
+                        ComboBox name = f.Controls.OfType<ComboBox>().FirstOrDefault( x => x.Text.EndsWith( ".wav" ) );
+                        if( name != null ) name.Text = strWav;
+                        Button b = f.Controls.OfType<Button>().FirstOrDefault( x => x.Text == "Save" || x.Text == "OK" );
+                        if( b != null && b.Text == "OK" ) iAnswered++;
+                        if( b != null ) b.PerformClick();
+                    }
+                };
+                t.Start();
+                frm.Show();
+                ListBox list = (ListBox)field( frm, "listText" );
+                Assert.Equal( new[] { "一行目", "二行目は長い文です" }, list.Items.Cast<string>() );
+                for( int i = 0; i < 2; i++ )
+                {
+                    ( (CheckBox)field( frm, "cbFile" ) ).Checked = i == 0;
+                    list.SelectedIndex = i;
+                    call( frm, "runSppech" );
+                    for( int j = 0; j < 300 && iAnswered <= i; j++ )
+                    {
+                        Application.DoEvents();
+                        Thread.Sleep( 20 );
+                    }
+                    Assert.Equal( i + 1, iAnswered );
+                    if( i == 0 ) File.Move( strWav, strWav + ".1" );
+                }
+            }
+            Assert.False( File.Exists( strWav ) );
+            File.Delete( strWav + ".1" );
         }
     }
 }

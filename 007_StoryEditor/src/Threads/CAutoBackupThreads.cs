@@ -70,15 +70,15 @@ namespace StoryEditor.Threads
             }
             string strTargetPath = targetForder + "\\" + strPre;
 
-            Directory.CreateDirectory(strTargetPath);
             try
             {
+                Directory.CreateDirectory(strTargetPath);
                 File.Copy(masterFileName,strTargetPath+@"\"+ strFileName, true);
             }
             catch
             {
-                // Status 1 means the story file failed to copy. A later body failure overwrites it
-                // with 2, and 0 means everything copied.
+                // Status 1 means the backup folder could not be made or the story file failed to
+                // copy. A later body failure overwrites it with 2, and 0 means everything copied.
                 iSts = 1;
             }
 

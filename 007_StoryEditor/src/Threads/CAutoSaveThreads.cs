@@ -30,13 +30,14 @@ namespace StoryEditor.Threads
         public event DoFinish _DoFinish;
 
         /// <summary>
-        /// The TreeView passed in is read directly from the worker thread while saving.
+        /// The nodes of the TreeView passed in are copied here, on the caller's (UI) thread, so the
+        /// worker saves that copy and never reads the live control.
         /// </summary>
         public CAutoSaveThreads(Control objApp, TreeView objView, string objFileName)
         {
             this.pControl = objApp;
             this.pTreeView = new TreeView();
-            this.pTreeView = objView;
+            foreach (TreeNode node in objView.Nodes) this.pTreeView.Nodes.Add((TreeNode)node.Clone());
             this.masterFileName = objFileName;
 
             bRun = false;
@@ -280,20 +281,27 @@ namespace StoryEditor.Threads
         }
         private void saveAction()
         {
-            // An empty file name reports 1 without writing anything, and a completed save reports
-            // 0.
+            // An empty file name reports 1 without writing anything, a completed save reports 0,
+            // and a folder, story file or body that cannot be written reports 2.
             if (masterFileName != "")
             {
                 string strPath = Path.GetDirectoryName(masterFileName);
 
                 strFileName = masterFileName;
 
-
-                // Makes sure the story file's folder exists before the XML and body files go into
-                // it.
-                Directory.CreateDirectory(strPath);
-                saveStoryFile();
-                pControl.Invoke(_DoFinish, 0);
+                int iSts = 0;
+                try
+                {
+                    // Makes sure the story file's folder exists before the XML and body files go
+                    // into it.
+                    Directory.CreateDirectory(strPath);
+                    saveStoryFile();
+                }
+                catch
+                {
+                    iSts = 2;
+                }
+                pControl.Invoke(_DoFinish, iSts);
             }
             else
             {

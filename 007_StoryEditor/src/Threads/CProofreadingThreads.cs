@@ -202,9 +202,12 @@ namespace StoryEditor.Threads
 
                 }
             }
-            catch
+            catch (Exception ex)
             {
-
+                // A failed request or an unreadable answer is reported as an error result.
+                CProofreading tp = new CProofreading();
+                tp.strMessage = ex.Message;
+                pControl.Invoke(_DoResult, true, tp);
             }
 
             // Reached after the last line, after a stop, or after any exception, so _DoFinish is

@@ -27,8 +27,8 @@ namespace StoryEditor.tool
             int iPos;
             // 文章を取得
             iPos = 0;
-            // Splits the document on CRLF only. Text after the last CRLF is never added, so a
-            // final line without a line break is not listed and not read.
+            // Splits the document on CRLF only. Text after the last CRLF, a final line without a
+            // line break, is added after the loop.
             while (true)
             {
                 var findResult = pAzuki.Document.FindNext("\r\n", iPos);
@@ -39,6 +39,7 @@ namespace StoryEditor.tool
                 listText.Items.Add(strBody);
                 iPos = findResult.End;
             }
+            if (iPos < pAzuki.Document.Text.Length) listText.Items.Add(pAzuki.Document.Text.Substring(iPos));
             pSpeech.SetOutputToDefaultAudioDevice();
             numRate.Value = pSpeech.Rate;
             numVolume.Value = pSpeech.Volume;
@@ -92,11 +93,12 @@ namespace StoryEditor.tool
         }
 
         /// <summary>
-        /// Runs after each SpeakAsync. In WAV mode it ends after one line. Otherwise it moves on to
-        /// the next line.
+        /// Runs after each SpeakAsync. Output goes back to the audio device, which also closes a
+        /// WAV file. In WAV mode it ends after one line. Otherwise it moves on to the next line.
         /// </summary>
         private void asyncSpeakCompleted(object sender, SpeakCompletedEventArgs e)
         {
+            pSpeech.SetOutputToDefaultAudioDevice();
             if (cbFile.Checked)
             {
                 btnSpeech.Enabled = true;
@@ -178,8 +180,8 @@ namespace StoryEditor.tool
                         // Cancelling the dialog returns an empty string, and the line is not
                         // spoken.
                         if (strFile == "") return;
-                        // Output stays directed to this file for later calls too. Output is reset
-                        // to the audio device only in frmInit.
+                        // Output goes to this file for this line only; asyncSpeakCompleted sets it
+                        // back to the audio device.
                         pSpeech.SetOutputToWaveFile(strFile);
                     }
                     pSpeech.SpeakAsync(strVoice);

@@ -207,11 +207,11 @@ namespace StoryEditor.tool.kosei
         Boolean wordCheck(string strCheckWord) {
             // Returns true when any single character of the word appears anywhere in the
             // Proofreading_ScoreWord setting. It compares characters, not whole words, so a list
-            // "、。" matches the word "は、". An empty setting makes every word count as excluded.
+            // "、。" matches the word "は、". An empty setting excludes nothing.
             Boolean bViewtag = false;
             string strWords  = Properties.Settings.Default.Proofreading_ScoreWord;
             if (strWords == "") {
-                bViewtag = true;
+                bViewtag = false;
             }else{
                 string strCheckChars = strCheckWord;
                 foreach( char cCheckChar in strCheckChars ) {
