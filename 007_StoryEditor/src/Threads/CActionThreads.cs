@@ -121,18 +121,26 @@ namespace StoryEditor.Threads
                 }
             }
 
-            if ((bool)pControl.Invoke(new Func<bool>(Clipboard.ContainsText)) != bPaste) // クリップボードは UI スレッドで調べる（Mono の X11 は別スレッドからの呼び出しで落ちる）
+            try
             {
-                if (bPaste == true)
+                // A clipboard that cannot be read skips only this check, not the ones below.
+                if ((bool)pControl.Invoke(new Func<bool>(Clipboard.ContainsText)) != bPaste) // クリップボードは UI スレッドで調べる（Mono の X11 は別スレッドからの呼び出しで落ちる）
                 {
-                    bPaste = false;
-                    pControl.Invoke(_DoEvent, 4, false);
+                    if (bPaste == true)
+                    {
+                        bPaste = false;
+                        pControl.Invoke(_DoEvent, 4, false);
+                    }
+                    else
+                    {
+                        bPaste = true;
+                        pControl.Invoke(_DoEvent, 4, true);
+                    }
                 }
-                else
-                {
-                    bPaste = true;
-                    pControl.Invoke(_DoEvent, 4, true);
-                }
+            }
+            catch
+            {
+
             }
             try
             {

@@ -55,10 +55,13 @@ namespace StoryEditor.Threads
             {
                 string req = @"https://storyeditor.example/api/getstroyeditorad.php";
 
-                WebClient client = new WebClient();
-                client.Encoding = Encoding.UTF8;
+                string response;
+                using (WebClient client = new WebClient())
+                {
+                    client.Encoding = Encoding.UTF8;
 
-                string response = client.DownloadString(req);
+                    response = client.DownloadString(req);
+                }
 
                 // A response without a comma makes strTmp[1] throw, which falls into the fixed
                 // fallback below. An empty response raises no event.

@@ -269,12 +269,13 @@ namespace StoryEditor.Threads
 
             string strName = mBoard.body;
 
-            StreamWriter cStream = new StreamWriter(Path.GetDirectoryName(strFileName)
-                                                    + @"\" + strName, false, Encoding.GetEncoding("shift_jis"));
-            cStream.Write(mBoard.tmpBody);
-            cStream.Flush();
-            cStream.Close();
-            cStream.Dispose();
+            using (StreamWriter cStream = new StreamWriter(Path.GetDirectoryName(strFileName)
+                                                    + @"\" + strName, false, Encoding.GetEncoding("shift_jis")))
+            {
+                cStream.Write(mBoard.tmpBody);
+                cStream.Flush();
+                cStream.Close();
+            }
 
 
 

@@ -57,8 +57,9 @@ namespace StoryEditor.Threads
         {
             if (!bRun)
             {
-                thread.Start();
+                // Set before the start, so a worker that ends at once leaves it false.
                 bRun = true;
+                thread.Start();
             }
         }
 
@@ -115,13 +116,15 @@ namespace StoryEditor.Threads
                 {
                     int iTimer = iWait;
 
-                    WebClient client = new WebClient();
-                    var data = new System.Collections.Specialized.NameValueCollection();
-                    data.Add("apikey", strAppKey);
-                    data.Add("sensitivity", strOption);
-                    data.Add("sentence", cPrf.strBody);
-                    byte[] bytes = client.UploadValues(strUrl, data);
-                    client.Dispose();
+                    byte[] bytes;
+                    using (WebClient client = new WebClient())
+                    {
+                        var data = new System.Collections.Specialized.NameValueCollection();
+                        data.Add("apikey", strAppKey);
+                        data.Add("sensitivity", strOption);
+                        data.Add("sentence", cPrf.strBody);
+                        bytes = client.UploadValues(strUrl, data);
+                    }
                     string resText = Encoding.UTF8.GetString(bytes);
 
                     // The wait ends early once Stop clears bRun.
