@@ -199,7 +199,7 @@ namespace StoryEditor
                         }
                         catch
                         {
-                            break;
+                            continue;
                         }
                     }
                 }
@@ -263,7 +263,7 @@ namespace StoryEditor
                         }
                         catch
                         {
-                            break;
+                            continue;
                         }
                     }
                 }
@@ -319,7 +319,7 @@ namespace StoryEditor
                         }
                         catch
                         {
-                            break;
+                            continue;
                         }
                     }
                 }
