@@ -1,6 +1,6 @@
 /*
  * Stand-in for Windows kernel32.dll: GetPrivateProfileString and WritePrivateProfileString,
- * as 005_CStatus/src/IniFile.cs calls them through P/Invoke (Mono passes the strings as UTF-8
+ * as CStatus/IniFile.cs calls them through P/Invoke (Mono passes the strings as UTF-8
  * char*, the StringBuilder as a char buffer of nSize characters).
  * INI files: "[section]" lines, "key=value" lines, ';' comments; section and key names match
  * without regard to case, blanks around names and values are dropped, CR LF or LF line ends.
