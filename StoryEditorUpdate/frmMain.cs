@@ -7,7 +7,6 @@ using System.Diagnostics;
 using System.Net;
 using System.Text;
 using System.Deployment.Application;
-using StoryEditorUpdate;
 
 namespace StoryEditorUpdate
 {
