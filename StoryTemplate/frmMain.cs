@@ -134,7 +134,7 @@ namespace StoryTemplate
             bEvent = false;// イベント無効時に使用
         }
 
-        private int getNodeIconNo(CStoryBoard mBoard, string strIconNo, string dwFileName)
+        private int getNodeIconNo(CStoryBoard mBoard, string strIconNo, string strFileName)
         {
             int iIcon  = -1;
 
@@ -275,7 +275,7 @@ namespace StoryTemplate
         // ストーリーテンプレートを読み込む
         // 既存ファイルを読み込む → 追加
         // baseNode → 追加部分 非 null : 追加  null : テンプレートを新規に作る
-        private void loadStoryFile(string dwFileName, TreeNode baseNode)
+        private void loadStoryFile(string strFileName, TreeNode baseNode)
         {
             // A null baseNode starts a new template. Otherwise the file's tree is attached under
             // baseNode.
@@ -291,7 +291,7 @@ namespace StoryTemplate
             try
             {
                 // XMLファイルの読み込み
-                importXmlDocument.Load(dwFileName);
+                importXmlDocument.Load(strFileName);
 
                 // XMlファイルのルートを取得
                 System.Xml.XmlNode Parentnode = importXmlDocument.DocumentElement;
@@ -331,7 +331,7 @@ namespace StoryTemplate
 
                 string strIconNo = ((XmlElement)Parentnode).GetAttribute("iconNo");
                 
-                board.iconNo = this.getNodeIconNo(board, strIconNo, dwFileName);
+                board.iconNo = this.getNodeIconNo(board, strIconNo, strFileName);
 
                 string strLine = ((XmlElement)Parentnode).GetAttribute("Line");
                 // A missing or unparsable Line or Column becomes 0.
@@ -395,7 +395,7 @@ namespace StoryTemplate
                 }
 
                 // 再帰コールし、ノードに要素を格納
-                RecursiveShowToTreeNode(Parentnode, root, dwFileName);
+                RecursiveShowToTreeNode(Parentnode, root, strFileName);
 
                 //　展開
                 if (board.isExpand)
@@ -414,7 +414,7 @@ namespace StoryTemplate
         }
 
         // 再帰でノードを格納
-        private void RecursiveShowToTreeNode(System.Xml.XmlNode Parentnode, TreeNode ParenttreeNode, string dwFileName)
+        private void RecursiveShowToTreeNode(System.Xml.XmlNode Parentnode, TreeNode ParenttreeNode, string strFileName)
         {
             foreach (System.Xml.XmlNode node in Parentnode.ChildNodes)
             {
@@ -448,7 +448,7 @@ namespace StoryTemplate
                     }
 
                     string strIconNo    = ((XmlElement)node).GetAttribute("iconNo");
-                    board.iconNo        = this.getNodeIconNo(board, strIconNo, dwFileName);
+                    board.iconNo        = this.getNodeIconNo(board, strIconNo, strFileName);
 
                     string strLine      = ((XmlElement)node).GetAttribute("Line");
                     if (strLine == "")
@@ -497,7 +497,7 @@ namespace StoryTemplate
 
                     ParenttreeNode.Nodes.Add(node2);
                     //再帰コール
-                    RecursiveShowToTreeNode(node, node2, dwFileName);
+                    RecursiveShowToTreeNode(node, node2, strFileName);
                 }
             }
         }
