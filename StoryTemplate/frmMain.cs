@@ -583,16 +583,16 @@ namespace StoryTemplate
             if (treeView.SelectedNode == null)
                 return;
 
-            TreeNode Parent = treeView.SelectedNode;
+            TreeNode tvNode = treeView.SelectedNode;
 
             // Only leaf nodes below the root can be removed; the root and nodes with children are
             // refused with a message.
-            if (Parent.Parent != null)
+            if (tvNode.Parent != null)
             {
                 // 子供がいないなら削除できる
-                if (Parent.Nodes.Count == 0)
+                if (tvNode.Nodes.Count == 0)
                 {
-                    Parent.Remove();
+                    tvNode.Remove();
                     this.isSave = false;
                 }
                 else
