@@ -193,7 +193,7 @@ namespace StoryTemplate
 
         private TreeNode baseTemplate(string strName)
         {
-            TreeNode btn = null;
+            TreeNode baseNode = null;
 
             // Matches on Name, which InitializeComponent sets to the same folder names that
             // initTemplate lists.
@@ -201,12 +201,12 @@ namespace StoryTemplate
             {
                 if (node.Name == strName)
                 {
-                    btn = node;
+                    baseNode = node;
                     break;
                 }
             }
 
-            return btn;
+            return baseNode;
         }
 
         private void addTemplate(string strName)
@@ -218,15 +218,15 @@ namespace StoryTemplate
                 // and is ignored, so that category simply shows no entries.
                 string[] fn     = Directory.GetFiles(CCodePack.getAssemblyPath() + "\\template\\" + strName + "\\");
 
-                TreeNode btn    = baseTemplate(strName);
+                TreeNode baseNode = baseTemplate(strName);
 
                 foreach (string file in fn)
                 {
-                    TreeNode addBtn = new TreeNode();
-                    addBtn.Text     = Path.GetFileNameWithoutExtension(file);
-                    addBtn.Tag      = file;
+                    TreeNode addNode = new TreeNode();
+                    addNode.Text    = Path.GetFileNameWithoutExtension(file);
+                    addNode.Tag     = file;
 
-                    btn.Nodes.Add(addBtn);
+                    baseNode.Nodes.Add(addNode);
                 }
             }
             catch
