@@ -489,15 +489,15 @@ namespace StoryTemplate
                     board.tmpBody   = "";
 
                     // ノードにセット
-                    TreeNode   node2 = new TreeNode(board.title);
-                    node2.ImageIndex = board.iconNo;
-                    node2.SelectedImageIndex = board.iconNo;
+                    TreeNode   treeNode = new TreeNode(board.title);
+                    treeNode.ImageIndex = board.iconNo;
+                    treeNode.SelectedImageIndex = board.iconNo;
 
-                    node2.Tag = board;
+                    treeNode.Tag = board;
 
-                    ParenttreeNode.Nodes.Add(node2);
+                    ParenttreeNode.Nodes.Add(treeNode);
                     //再帰コール
-                    RecursiveShowToTreeNode(node, node2, strFileName);
+                    RecursiveShowToTreeNode(node, treeNode, strFileName);
                 }
             }
         }
@@ -772,10 +772,10 @@ namespace StoryTemplate
         {
             // Each child becomes a Board element under its parent's element, which keeps the tree
             // order and nesting that RecursiveShowToTreeNode reads back.
-            foreach (TreeNode node2 in Parentnode.Nodes)
+            foreach (TreeNode treeNode in Parentnode.Nodes)
             {
                 CStoryBoard board = new CStoryBoard();
-                board = (CStoryBoard)node2.Tag;
+                board = (CStoryBoard)treeNode.Tag;
 
                 System.Xml.XmlElement xelNode = exportXmlDocument.CreateElement("Board");
 
@@ -784,7 +784,7 @@ namespace StoryTemplate
                 xelNode.SetAttribute("body", board.body);
                 // isExpand is taken from the node's live expanded state, not from board.isExpand,
                 // so the saved file reflects what the user left open.
-                if (node2.IsExpanded)
+                if (treeNode.IsExpanded)
                 {
                     xelNode.SetAttribute("isExpand", "true");
                 }
@@ -796,7 +796,7 @@ namespace StoryTemplate
 
                 ParentXmlNode.AppendChild(xelNode);
                 //再帰の呼出し
-                RecursiveShowToXml(node2, xelNode);
+                RecursiveShowToXml(treeNode, xelNode);
             }
         }
 
