@@ -134,7 +134,7 @@ namespace StoryTemplate
             bEvent = false;// イベント無効時に使用
         }
 
-        private int getNodeIconNo(CStoryBoard mBoard, string strIconNo, string dwFileName)
+        private int getNodeIconNo(CStoryBoard mBoard, string strIconNo, string strFileName)
         {
             int iIcon  = -1;
 
@@ -193,7 +193,7 @@ namespace StoryTemplate
 
         private TreeNode baseTemplate(string strName)
         {
-            TreeNode btn = null;
+            TreeNode baseNode = null;
 
             // Matches on Name, which InitializeComponent sets to the same folder names that
             // initTemplate lists.
@@ -201,12 +201,12 @@ namespace StoryTemplate
             {
                 if (node.Name == strName)
                 {
-                    btn = node;
+                    baseNode = node;
                     break;
                 }
             }
 
-            return btn;
+            return baseNode;
         }
 
         private void addTemplate(string strName)
@@ -218,15 +218,15 @@ namespace StoryTemplate
                 // and is ignored, so that category simply shows no entries.
                 string[] fn     = Directory.GetFiles(CCodePack.getAssemblyPath() + "\\template\\" + strName + "\\");
 
-                TreeNode btn    = baseTemplate(strName);
+                TreeNode baseNode = baseTemplate(strName);
 
                 foreach (string file in fn)
                 {
-                    TreeNode addBtn = new TreeNode();
-                    addBtn.Text     = Path.GetFileNameWithoutExtension(file);
-                    addBtn.Tag      = file;
+                    TreeNode addNode = new TreeNode();
+                    addNode.Text    = Path.GetFileNameWithoutExtension(file);
+                    addNode.Tag     = file;
 
-                    btn.Nodes.Add(addBtn);
+                    baseNode.Nodes.Add(addNode);
                 }
             }
             catch
@@ -275,7 +275,7 @@ namespace StoryTemplate
         // ストーリーテンプレートを読み込む
         // 既存ファイルを読み込む → 追加
         // baseNode → 追加部分 非 null : 追加  null : テンプレートを新規に作る
-        private void loadStoryFile(string dwFileName, TreeNode baseNode)
+        private void loadStoryFile(string strFileName, TreeNode baseNode)
         {
             // A null baseNode starts a new template. Otherwise the file's tree is attached under
             // baseNode.
@@ -291,7 +291,7 @@ namespace StoryTemplate
             try
             {
                 // XMLファイルの読み込み
-                importXmlDocument.Load(dwFileName);
+                importXmlDocument.Load(strFileName);
 
                 // XMlファイルのルートを取得
                 System.Xml.XmlNode Parentnode = importXmlDocument.DocumentElement;
@@ -331,7 +331,7 @@ namespace StoryTemplate
 
                 string strIconNo = ((XmlElement)Parentnode).GetAttribute("iconNo");
                 
-                board.iconNo = this.getNodeIconNo(board, strIconNo, dwFileName);
+                board.iconNo = this.getNodeIconNo(board, strIconNo, strFileName);
 
                 string strLine = ((XmlElement)Parentnode).GetAttribute("Line");
                 // A missing or unparsable Line or Column becomes 0.
@@ -395,7 +395,7 @@ namespace StoryTemplate
                 }
 
                 // 再帰コールし、ノードに要素を格納
-                RecursiveShowToTreeNode(Parentnode, root, dwFileName);
+                RecursiveShowToTreeNode(Parentnode, root, strFileName);
 
                 //　展開
                 if (board.isExpand)
@@ -414,7 +414,7 @@ namespace StoryTemplate
         }
 
         // 再帰でノードを格納
-        private void RecursiveShowToTreeNode(System.Xml.XmlNode Parentnode, TreeNode ParenttreeNode, string dwFileName)
+        private void RecursiveShowToTreeNode(System.Xml.XmlNode Parentnode, TreeNode ParenttreeNode, string strFileName)
         {
             foreach (System.Xml.XmlNode node in Parentnode.ChildNodes)
             {
@@ -448,7 +448,7 @@ namespace StoryTemplate
                     }
 
                     string strIconNo    = ((XmlElement)node).GetAttribute("iconNo");
-                    board.iconNo        = this.getNodeIconNo(board, strIconNo, dwFileName);
+                    board.iconNo        = this.getNodeIconNo(board, strIconNo, strFileName);
 
                     string strLine      = ((XmlElement)node).GetAttribute("Line");
                     if (strLine == "")
@@ -489,15 +489,15 @@ namespace StoryTemplate
                     board.tmpBody   = "";
 
                     // ノードにセット
-                    TreeNode   node2 = new TreeNode(board.title);
-                    node2.ImageIndex = board.iconNo;
-                    node2.SelectedImageIndex = board.iconNo;
+                    TreeNode   treeNode = new TreeNode(board.title);
+                    treeNode.ImageIndex = board.iconNo;
+                    treeNode.SelectedImageIndex = board.iconNo;
 
-                    node2.Tag = board;
+                    treeNode.Tag = board;
 
-                    ParenttreeNode.Nodes.Add(node2);
+                    ParenttreeNode.Nodes.Add(treeNode);
                     //再帰コール
-                    RecursiveShowToTreeNode(node, node2, dwFileName);
+                    RecursiveShowToTreeNode(node, treeNode, strFileName);
                 }
             }
         }
@@ -583,16 +583,16 @@ namespace StoryTemplate
             if (treeView.SelectedNode == null)
                 return;
 
-            TreeNode Parent = treeView.SelectedNode;
+            TreeNode tvNode = treeView.SelectedNode;
 
             // Only leaf nodes below the root can be removed; the root and nodes with children are
             // refused with a message.
-            if (Parent.Parent != null)
+            if (tvNode.Parent != null)
             {
                 // 子供がいないなら削除できる
-                if (Parent.Nodes.Count == 0)
+                if (tvNode.Nodes.Count == 0)
                 {
-                    Parent.Remove();
+                    tvNode.Remove();
                     this.isSave = false;
                 }
                 else
@@ -772,10 +772,10 @@ namespace StoryTemplate
         {
             // Each child becomes a Board element under its parent's element, which keeps the tree
             // order and nesting that RecursiveShowToTreeNode reads back.
-            foreach (TreeNode node2 in Parentnode.Nodes)
+            foreach (TreeNode treeNode in Parentnode.Nodes)
             {
                 CStoryBoard board = new CStoryBoard();
-                board = (CStoryBoard)node2.Tag;
+                board = (CStoryBoard)treeNode.Tag;
 
                 System.Xml.XmlElement xelNode = exportXmlDocument.CreateElement("Board");
 
@@ -784,7 +784,7 @@ namespace StoryTemplate
                 xelNode.SetAttribute("body", board.body);
                 // isExpand is taken from the node's live expanded state, not from board.isExpand,
                 // so the saved file reflects what the user left open.
-                if (node2.IsExpanded)
+                if (treeNode.IsExpanded)
                 {
                     xelNode.SetAttribute("isExpand", "true");
                 }
@@ -796,7 +796,7 @@ namespace StoryTemplate
 
                 ParentXmlNode.AppendChild(xelNode);
                 //再帰の呼出し
-                RecursiveShowToXml(node2, xelNode);
+                RecursiveShowToXml(treeNode, xelNode);
             }
         }
 
