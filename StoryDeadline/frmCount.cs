@@ -81,7 +81,7 @@ namespace StoryDeadline
         }
         //--------------------
         /// <summary>
-        /// エディタのステータスバーと同じ数え方（007 Threads/CActionThreads.cs）
+        /// エディタのステータスバーと同じ数え方（StoryEditor/Threads/CActionThreads.cs）
         /// </summary>
         //--------------------
         private static int getCount(string strText)
