@@ -333,8 +333,7 @@ namespace StoryDeadline
                     // Substring(0, 4) needs at least four characters in the unescaped argument.
                     if (url2.Substring(0, 4) == "file")
                     {
-                        string url3 = url2.Substring(8).Replace("/", @"\");
-                        _targetStoryFile = url3;
+                        _targetStoryFile = url2.Substring(8).Replace("/", @"\");
                         _targetOpen = true;
                     }
                     else
