@@ -63,8 +63,8 @@ namespace StoryDeadline
                     lvi.SubItems.Add(cd.lastCount.ToString("#,0")); // Count
                     lvi.SubItems.Add(cd.goalCount.ToString("#,0")); // GoalCount
 
-                    Color bgc = Color.Black;
-                    Color fc = Color.White;
+                    Color foreColor = Color.Black;
+                    Color backColor = Color.White;
 
                     // Dropping the time of day makes ts.Days count calendar days: with a deadline
                     // at midnight two days ahead and the clock at 15:00, the untruncated span is 1
@@ -87,11 +87,11 @@ namespace StoryDeadline
                         {
                             if (left >= Properties.Settings.Default.InputCount)
                             {
-                                bgc = Color.Red;
+                                foreColor = Color.Red;
                             }
                             else
                             {
-                                bgc = Color.Green;
+                                foreColor = Color.Green;
                             }
                         }
                         t = (cd.goalCount - cd.lastCount).ToString("#,0");
@@ -105,7 +105,7 @@ namespace StoryDeadline
                         {
                             if (DeadCheck == 0)
                             {
-                                bgc = Color.Blue;
+                                foreColor = Color.Blue;
                             }
                             tmpT = 0;
                         }
@@ -118,11 +118,11 @@ namespace StoryDeadline
                             {
                                 if (tmpT >= Properties.Settings.Default.InputCount)
                                 {
-                                    bgc = Color.Red;
+                                    foreColor = Color.Red;
                                 }
                                 else
                                 {
-                                    bgc = Color.Blue;
+                                    foreColor = Color.Blue;
                                 }
                             }
                         }
@@ -135,16 +135,15 @@ namespace StoryDeadline
                         // remaining count instead of a daily target.
                         if (DeadCheck == 0)
                         {
-                            bgc = Color.Red;
+                            foreColor = Color.Red;
                         }
                         dLeft = "----";
                         t = left.ToString("#,0");
                     }
-                    // The library's argument order is text, foreColor, backColor, font, so bgc
-                    // becomes the cell's text colour and fc its background.
-                    lvi.SubItems.Add(cd.FirstDeadline.ToString("yyyy/MM/dd"), bgc, fc, listView.Font);
-                    lvi.SubItems.Add(t, bgc, fc, listView.Font);
-                    lvi.SubItems.Add(dLeft, bgc, fc, listView.Font);
+                    // The library's argument order is text, foreColor, backColor, font.
+                    lvi.SubItems.Add(cd.FirstDeadline.ToString("yyyy/MM/dd"), foreColor, backColor, listView.Font);
+                    lvi.SubItems.Add(t, foreColor, backColor, listView.Font);
+                    lvi.SubItems.Add(dLeft, foreColor, backColor, listView.Font);
 
                     // 締切2
                     ts = cd.LastDeadline - NowDay;
@@ -157,11 +156,11 @@ namespace StoryDeadline
                         {
                             if (left >= Properties.Settings.Default.InputCount)
                             {
-                                bgc = Color.Red;
+                                foreColor = Color.Red;
                             }
                             else
                             {
-                                bgc = Color.Green;
+                                foreColor = Color.Green;
                             }
                         }
                         t = (cd.goalCount - cd.lastCount).ToString("#,0");
@@ -173,7 +172,7 @@ namespace StoryDeadline
                         {
                             if (DeadCheck == 1)
                             {
-                                bgc = Color.Blue;
+                                foreColor = Color.Blue;
                             }
                             tmpT = 0;
 
@@ -185,11 +184,11 @@ namespace StoryDeadline
                             {
                                 if (tmpT >= Properties.Settings.Default.InputCount)
                                 {
-                                    bgc = Color.Red;
+                                    foreColor = Color.Red;
                                 }
                                 else
                                 {
-                                    bgc = Color.Blue;
+                                    foreColor = Color.Blue;
                                 }
                             }
                         }
@@ -200,14 +199,14 @@ namespace StoryDeadline
                     {
                         if (DeadCheck == 1)
                         {
-                            bgc = Color.Red;
+                            foreColor = Color.Red;
                         }
                         dLeft = "----";
                         t = left.ToString("#,0");
                     }
-                    lvi.SubItems.Add(cd.LastDeadline.ToString("yyyy/MM/dd"), bgc, fc, listView.Font);
-                    lvi.SubItems.Add(t, bgc, fc, listView.Font);
-                    lvi.SubItems.Add(dLeft, bgc, fc, listView.Font);
+                    lvi.SubItems.Add(cd.LastDeadline.ToString("yyyy/MM/dd"), foreColor, backColor, listView.Font);
+                    lvi.SubItems.Add(t, foreColor, backColor, listView.Font);
+                    lvi.SubItems.Add(dLeft, foreColor, backColor, listView.Font);
 
                     // 締切3
                     ts = cd.HellDeadline - NowDay;
@@ -220,11 +219,11 @@ namespace StoryDeadline
                         {
                             if (left >= Properties.Settings.Default.InputCount)
                             {
-                                bgc = Color.Red;
+                                foreColor = Color.Red;
                             }
                             else
                             {
-                                bgc = Color.Green;
+                                foreColor = Color.Green;
                             }
                         }
                         t = (cd.goalCount - cd.lastCount).ToString("#,0");
@@ -236,7 +235,7 @@ namespace StoryDeadline
                         {
                             if (DeadCheck == 2)
                             {
-                                bgc = Color.Blue;
+                                foreColor = Color.Blue;
                             }
                             tmpT = 0;
                         }
@@ -247,11 +246,11 @@ namespace StoryDeadline
                             {
                                 if (tmpT >= Properties.Settings.Default.InputCount)
                                 {
-                                    bgc = Color.Red;
+                                    foreColor = Color.Red;
                                 }
                                 else
                                 {
-                                    bgc = Color.Blue;
+                                    foreColor = Color.Blue;
                                 }
                             }
                         }
@@ -262,18 +261,18 @@ namespace StoryDeadline
                     {
                         if (DeadCheck == 2)
                         {
-                            bgc = Color.Red;
+                            foreColor = Color.Red;
                         }
                         dLeft = "----";
                         t = left.ToString("#,0");
                     }
-                    lvi.SubItems.Add(cd.HellDeadline.ToString("yyyy/MM/dd"), bgc, fc, listView.Font);
-                    lvi.SubItems.Add(t, bgc, fc, listView.Font);
-                    lvi.SubItems.Add(dLeft, bgc, fc, listView.Font);
+                    lvi.SubItems.Add(cd.HellDeadline.ToString("yyyy/MM/dd"), foreColor, backColor, listView.Font);
+                    lvi.SubItems.Add(t, foreColor, backColor, listView.Font);
+                    lvi.SubItems.Add(dLeft, foreColor, backColor, listView.Font);
 
                     // While UseItemStyleForSubItems is at its default true, this ForeColor governs
                     // every cell of the row. It stays black when DeadCheck is not 0, 1 or 2.
-                    lvi.ForeColor = bgc;
+                    lvi.ForeColor = foreColor;
 
                     listView.Items.Add(lvi);
                 }
