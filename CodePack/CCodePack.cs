@@ -62,10 +62,10 @@ namespace CodePack
         /// <summary>
         /// Body file name: the prefix plus a millisecond timestamp, e.g. "Sab_20240101120000123.txt".
         /// </summary>
-        public static string getSecretFileName( string dwData )
+        public static string getSecretFileName( string strPrefix )
         {
-            DateTime dw = DateTime.Now;
-            return dwData + dw.ToString( "yyyyMMddHHmmssfff" ) + ".txt";
+            DateTime dtNow = DateTime.Now;
+            return strPrefix + dtNow.ToString( "yyyyMMddHHmmssfff" ) + ".txt";
         }
 
         /// <summary>
