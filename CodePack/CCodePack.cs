@@ -113,46 +113,46 @@ namespace CodePack
 
         public static void setJumpList( bool bShowRecentCategory, bool bShowFrequentCategory, CJumpItem[] mJumpItems )
         {
-            System.Windows.Shell.JumpList jumpList1 = new System.Windows.Shell.JumpList();
+            System.Windows.Shell.JumpList jumpList = new System.Windows.Shell.JumpList();
             
             foreach( CJumpItem c in mJumpItems )
             {
-                System.Windows.Shell.JumpTask j1 = new System.Windows.Shell.JumpTask();
-                j1.Title = c.Title;
+                System.Windows.Shell.JumpTask jumpTask = new System.Windows.Shell.JumpTask();
+                jumpTask.Title = c.Title;
                 // Empty fields are left unassigned so the JumpTask keeps its default. With no
                 // ApplicationPath the task launches the current executable.
                 if( c.CustomCategory != "" )
                 {
-                    j1.CustomCategory = c.CustomCategory;
+                    jumpTask.CustomCategory = c.CustomCategory;
                 }
                 if( c.ApplicationPath != "" )
                 {
-                    j1.ApplicationPath = c.ApplicationPath;
+                    jumpTask.ApplicationPath = c.ApplicationPath;
                 }
                 if( c.Arguments != "" )
                 {
                     // Quoted, so that a path holding spaces reaches the program as one argument.
-                    j1.Arguments = "\"" + c.Arguments + "\"";
+                    jumpTask.Arguments = "\"" + c.Arguments + "\"";
                 }
                 if( c.Description != "" )
                 {
-                    j1.Description = c.Description;
+                    jumpTask.Description = c.Description;
                 }
                 // IconResourceIndex is applied only together with a path.
                 if( c.IconResourcePath != "" )
                 {
-                    j1.IconResourcePath =  c.IconResourcePath;
-                    j1.IconResourceIndex = c.IconResourceIndex;
+                    jumpTask.IconResourcePath =  c.IconResourcePath;
+                    jumpTask.IconResourceIndex = c.IconResourceIndex;
                 }
                 if( c.WorkingDirectory != "" )
                 {
-                    j1.WorkingDirectory = c.WorkingDirectory;
+                    jumpTask.WorkingDirectory = c.WorkingDirectory;
                 }
-                jumpList1.JumpItems.Add( j1 );
+                jumpList.JumpItems.Add( jumpTask );
             }
-            jumpList1.ShowRecentCategory = bShowRecentCategory;
-            jumpList1.ShowFrequentCategory = bShowFrequentCategory;
-            jumpList1.Apply();
+            jumpList.ShowRecentCategory = bShowRecentCategory;
+            jumpList.ShowFrequentCategory = bShowFrequentCategory;
+            jumpList.Apply();
         }
 
         /// <summary>
