@@ -119,7 +119,7 @@ namespace StoryLauncher
             {
                 foreach( CJumpItem item in jumpItems )
                 {
-                    bool bFlag = true;
+                    bool bNew = true;
                     
                     // Entries match on the exact full path string, so a file already in _dd is
                     // never added twice.
@@ -127,12 +127,12 @@ namespace StoryLauncher
                     {
                         if( item.Arguments == cd.storyFileName )
                         {
-                            bFlag = false;
+                            bNew = false;
                             break;
                         }
                     }
                     
-                    if( bFlag == true )
+                    if( bNew == true )
                     {
                         CLauncherData cData = new CLauncherData();
                         cData.storyFileName = item.Arguments;
