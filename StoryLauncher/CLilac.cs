@@ -97,13 +97,9 @@ namespace StoryLauncher
         public bool dbSave(CLauncherData[] dds)
         {
             
-            bool bRet = false;
-
-            XDocument xml = new XDocument();
             string xmlData = "<?xml version=\"1.0\" encoding=\"UTF-8\"?>" + Environment.NewLine;
             xmlData += "<root>" + Environment.NewLine;
 
-            int iCurNo = 1;
             foreach (CLauncherData dd in dds)
             {
                 if (dd.bData == false) continue;
@@ -113,7 +109,6 @@ namespace StoryLauncher
                 xmlData += "\t\t<name>" + System.Security.SecurityElement.Escape(dd.name.ToString()) + "</name>" + Environment.NewLine;
                 xmlData += "\t\t<storyFileName>" + System.Security.SecurityElement.Escape(dd.storyFileName.ToString()) + "</storyFileName>" + Environment.NewLine;
                 xmlData += "\t</launcher>" + Environment.NewLine;
-                iCurNo++;
             }
 
             xmlData += "</root>" + Environment.NewLine;
@@ -122,9 +117,8 @@ namespace StoryLauncher
             _CLauncher.open();
             _CLauncher.save(xmlData);
             _CLauncher.close();
-            bRet = true;
 
-            return bRet;
+            return true;
 
         }
 
