@@ -84,7 +84,6 @@ namespace StoryLauncher
 
                 Array.Resize<CLauncherData>(ref _dd, iCur + 1);
 
-                _dd[iCur] = new CLauncherData();
                 dd.index = iCur;
                 _dd[iCur] = dd;
 
@@ -158,7 +157,6 @@ namespace StoryLauncher
                     }
 
                     Array.Resize<CLauncherData>(ref _dd, iCurIndex + 1);
-                    _dd[iCurIndex] = new CLauncherData();
                     _dd[iCurIndex] = dd;
 
                     iCurIndex++;

@@ -148,7 +148,6 @@ namespace StoryLauncher
                         }
 
                         Array.Resize( ref _dd, new_index+1 );
-                        _dd[new_index] = new CLauncherData();
                         // index records the slot the entry occupies in _dd, and it is shown in the
                         // ID column.
                         cData.index = new_index;
