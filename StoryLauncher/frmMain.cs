@@ -327,9 +327,7 @@ namespace StoryLauncher
                 // MultiSelect is off, so index 0 is the only selected item.
                 CLauncherData cd = (CLauncherData)listView.SelectedItems[0].Tag;
                 statusFileName.Text = cd.storyFileName;
-                string strDate;
-                strDate = cd.storyWriterDate.ToString("yyyy/MM/dd HH:mm:ss");
-                statusLastdate.Text = strDate;
+                statusLastdate.Text = cd.storyWriterDate.ToString("yyyy/MM/dd HH:mm:ss");
             }
             else
             {
