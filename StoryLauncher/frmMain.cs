@@ -119,7 +119,7 @@ namespace StoryLauncher
             {
                 foreach( CJumpItem item in jumpItems )
                 {
-                    bool bFlag = true;
+                    bool bNew = true;
                     
                     // Entries match on the exact full path string, so a file already in _dd is
                     // never added twice.
@@ -127,12 +127,12 @@ namespace StoryLauncher
                     {
                         if( item.Arguments == cd.storyFileName )
                         {
-                            bFlag = false;
+                            bNew = false;
                             break;
                         }
                     }
                     
-                    if( bFlag == true )
+                    if( bNew == true )
                     {
                         CLauncherData cData = new CLauncherData();
                         cData.storyFileName = item.Arguments;
@@ -148,7 +148,6 @@ namespace StoryLauncher
                         }
 
                         Array.Resize( ref _dd, new_index+1 );
-                        _dd[new_index] = new CLauncherData();
                         // index records the slot the entry occupies in _dd, and it is shown in the
                         // ID column.
                         cData.index = new_index;
@@ -328,9 +327,7 @@ namespace StoryLauncher
                 // MultiSelect is off, so index 0 is the only selected item.
                 CLauncherData cd = (CLauncherData)listView.SelectedItems[0].Tag;
                 statusFileName.Text = cd.storyFileName;
-                string strDate;
-                strDate = cd.storyWriterDate.ToString("yyyy/MM/dd HH:mm:ss");
-                statusLastdate.Text = strDate;
+                statusLastdate.Text = cd.storyWriterDate.ToString("yyyy/MM/dd HH:mm:ss");
             }
             else
             {
