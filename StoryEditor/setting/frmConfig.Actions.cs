@@ -334,23 +334,23 @@ namespace StoryEditor.setting
         private void cbAppEnable_CheckStateChanged(object sender, EventArgs e)
         {
             isSave = false;
-            bool flag = cbAppEnable.Checked;
-            cbAppRunAs01.Enabled = flag;
-            cbAppRunAs02.Enabled = flag;
-            cbAppRunAs03.Enabled = flag;
-            cbAppRunAs04.Enabled = flag;
-            txtAppName01.Enabled = flag;
-            txtAppName02.Enabled = flag;
-            txtAppName03.Enabled = flag;
-            txtAppName04.Enabled = flag;
-            txtAppFilePath01.Enabled = flag;
-            txtAppFilePath02.Enabled = flag;
-            txtAppFilePath03.Enabled = flag;
-            txtAppFilePath04.Enabled = flag;
-            btnAppFile01.Enabled = flag;
-            btnAppFile02.Enabled = flag;
-            btnAppFile03.Enabled = flag;
-            btnAppFile04.Enabled = flag;
+            bool bEnable = cbAppEnable.Checked;
+            cbAppRunAs01.Enabled = bEnable;
+            cbAppRunAs02.Enabled = bEnable;
+            cbAppRunAs03.Enabled = bEnable;
+            cbAppRunAs04.Enabled = bEnable;
+            txtAppName01.Enabled = bEnable;
+            txtAppName02.Enabled = bEnable;
+            txtAppName03.Enabled = bEnable;
+            txtAppName04.Enabled = bEnable;
+            txtAppFilePath01.Enabled = bEnable;
+            txtAppFilePath02.Enabled = bEnable;
+            txtAppFilePath03.Enabled = bEnable;
+            txtAppFilePath04.Enabled = bEnable;
+            btnAppFile01.Enabled = bEnable;
+            btnAppFile02.Enabled = bEnable;
+            btnAppFile03.Enabled = bEnable;
+            btnAppFile04.Enabled = bEnable;
         }
 
         private void cbAppRunAs01_CheckStateChanged(object sender, EventArgs e)

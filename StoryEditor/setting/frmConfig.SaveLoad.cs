@@ -677,25 +677,25 @@ namespace StoryEditor.setting
         private void btnSaveFolder_Click(object sender, EventArgs e)
         {
             FolderBrowserDialog fd = new FolderBrowserDialog();
-            string text = this.txtSaveFolder.Text;
+            string strFolder = this.txtSaveFolder.Text;
 
             // An empty box starts the browser at the documents path instead of an empty selection.
-            if (text == "")
+            if (strFolder == "")
             {
-                text = CCodePack.myDocumentsPath;
+                strFolder = CCodePack.myDocumentsPath;
             }
             fd.Description = "保存フォルダを指定してください。";
             fd.RootFolder = Environment.SpecialFolder.Desktop;
-            fd.SelectedPath = text;
+            fd.SelectedPath = strFolder;
             fd.ShowNewFolderButton = true;
             // The folder is taken and created only when the user confirms with OK. Cancelling
             // leaves txtSaveFolder unchanged.
             if (fd.ShowDialog(this) == DialogResult.OK)
             {
-                text = (fd.SelectedPath);
+                strFolder = fd.SelectedPath;
                 // The chosen path is shown here before the prompt. It is overwritten at the end if
                 // StoryFolder is appended.
-                this.txtSaveFolder.Text = text;
+                this.txtSaveFolder.Text = strFolder;
 
                 //確認
                 DialogResult res = MessageBox.Show("StoryEditor用のフォルダを作成しますか？" + Environment.NewLine + "※)多数のファイルが生成されます。専用のフォルダにする事をおすすめ致します。",
@@ -709,18 +709,18 @@ namespace StoryEditor.setting
                 {
                     // The subfolder is appended to the chosen path with a backslash. For example,
                     // choosing C:\Docs gives C:\Docs\StoryFolder.
-                    text += @"\StoryFolder";
+                    strFolder += @"\StoryFolder";
                 }
                 else
                 {
                     // StoryEditor用のフォルダを生成しない
                 }
                 //
-                Directory.CreateDirectory(text);
+                Directory.CreateDirectory(strFolder);
 
                 // This stores the final path, which includes StoryFolder when the user answered
                 // Yes.
-                this.txtSaveFolder.Text = text;
+                this.txtSaveFolder.Text = strFolder;
             }
         }
         #endregion
@@ -1536,23 +1536,23 @@ namespace StoryEditor.setting
         private void btnBackupFolder_Click(object sender, EventArgs e)
         {
             FolderBrowserDialog fd = new FolderBrowserDialog();
-            string text = this.txtBackupFolder.Text;
+            string strFolder = this.txtBackupFolder.Text;
 
             // An empty box starts the browser at the temp path.
-            if (text == "")
+            if (strFolder == "")
             {
-                text = CCodePack.tempPath;
+                strFolder = CCodePack.tempPath;
             }
             fd.Description = "バックアップフォルダを指定してください。";
             fd.RootFolder = Environment.SpecialFolder.Desktop;
-            fd.SelectedPath = text;
+            fd.SelectedPath = strFolder;
             fd.ShowNewFolderButton = true;
             if (fd.ShowDialog(this) == DialogResult.OK)
             {
                 // The backslash is appended directly to SelectedPath, so the result follows
                 // whatever form the dialog returns.
-                text = fd.SelectedPath;
-                this.txtBackupFolder.Text = text;
+                strFolder = fd.SelectedPath;
+                this.txtBackupFolder.Text = strFolder;
 
                 // 確認
                 DialogResult res = MessageBox.Show("StoryEditor用のフォルダを作成しますか？",
@@ -1566,7 +1566,7 @@ namespace StoryEditor.setting
                 {
                     // The backup folder gets the same optional StoryFolder suffix as the work
                     // folder. For example, choosing D:\Bak gives D:\Bak\StoryFolder.
-                    text += @"\StoryFolder";
+                    strFolder += @"\StoryFolder";
                 }
                 else
                 {
@@ -1574,10 +1574,10 @@ namespace StoryEditor.setting
                 }
 
                 // StoryEditor用のフォルダを生成する
-                Directory.CreateDirectory(text);
+                Directory.CreateDirectory(strFolder);
 
                 // バックアップフォルダを指定してください
-                this.txtBackupFolder.Text = text;
+                this.txtBackupFolder.Text = strFolder;
             }
         }
         #endregion
