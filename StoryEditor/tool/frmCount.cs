@@ -37,16 +37,16 @@ namespace StoryEditor.tool
 		/// <returns>本文</returns>
 		internal static string loadBody( CStoryBoard mBoard , string strFile )
 		{
-			string sS = "";
+			string strBody = "";
 			if( mBoard.isSave && strFile != "" )
 			{
-				sS = CCodePack.loadFile( Path.GetDirectoryName( strFile ) + "\\" + mBoard.body );
+				strBody = CCodePack.loadFile( Path.GetDirectoryName( strFile ) + "\\" + mBoard.body );
 			}
-			if( sS == "" )
+			if( strBody == "" )
 			{
-				sS = mBoard.tmpBody;
+				strBody = mBoard.tmpBody;
 			}
-			return sS;
+			return strBody;
 		}
 
 		/// <summary>

@@ -244,16 +244,16 @@ namespace StoryEditor.tool
 					if( cbStory.Checked )
 					{
 						//ストーリーのみに限定しない
-						string iType = sb.storyType;
+						string strType = sb.storyType;
 						if(
-							( iType == CStoryType.Story ) ||
-							( iType == CStoryType.StoryOpen ) ||
-							( iType == CStoryType.Config1 ) ||
-							( iType == CStoryType.Config2 ) ||
-							( iType == CStoryType.Config3 ) ||
-							( iType == CStoryType.Config4 ) ||
-							( iType == CStoryType.Config5 ) ||
-							( iType == CStoryType.Setting )
+							( strType == CStoryType.Story ) ||
+							( strType == CStoryType.StoryOpen ) ||
+							( strType == CStoryType.Config1 ) ||
+							( strType == CStoryType.Config2 ) ||
+							( strType == CStoryType.Config3 ) ||
+							( strType == CStoryType.Config4 ) ||
+							( strType == CStoryType.Config5 ) ||
+							( strType == CStoryType.Setting )
 						)
 						{
 							// An entry's title row comes before its body rows.
@@ -269,8 +269,8 @@ namespace StoryEditor.tool
 					else
 					{
 						//ストーリーのみ
-						string iType = sb.storyType;
-						if( ( iType == CStoryType.Story ) || ( iType == CStoryType.StoryOpen ) )
+						string strType = sb.storyType;
+						if( ( strType == CStoryType.Story ) || ( strType == CStoryType.StoryOpen ) )
 						{
 							if( cbTitle.Checked )
 							{

@@ -18,17 +18,17 @@ namespace StoryEditor.tool
 
         #region Windows フォーム デザイナで生成されたコード
 
-        public frmPrivateConfig(string objFileName,TreeNode obj1,TreeNode obj2,TreeNode obj3,TreeNode obj4)
+        public frmPrivateConfig(string objFileName,TreeNode objConfig1,TreeNode objConfig2,TreeNode objConfig3,TreeNode objConfig4)
         {
             //この呼び出しは、Windows フォーム デザイナで必要です。
             InitializeComponent();
 
             //InitializeComponent() 呼び出しの後に初期化処理を行ってください。
             strFileName = objFileName;
-            nodeConfig1 = obj1;
-            nodeConfig2 = obj2;
-            nodeConfig3 = obj3;
-            nodeConfig4 = obj4;
+            nodeConfig1 = objConfig1;
+            nodeConfig2 = objConfig2;
+            nodeConfig3 = objConfig3;
+            nodeConfig4 = objConfig4;
             isSave = true;
         }
 
