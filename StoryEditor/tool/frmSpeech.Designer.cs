@@ -39,7 +39,7 @@ namespace StoryEditor.tool
             this.listText.Name = "listText";
             this.listText.Size = new System.Drawing.Size(508, 324);
             this.listText.TabIndex = 0;
-            this.listText.SelectedIndexChanged += new System.EventHandler(this.listVoice_SelectedIndexChanged);
+            this.listText.SelectedIndexChanged += new System.EventHandler(this.listText_SelectedIndexChanged);
             // 
             // btnClose
             // 

@@ -86,7 +86,7 @@ namespace StoryEditor.tool
             }
             cbFile.Checked = StoryEditor.Properties.Settings.Default.frmSpeech_wav;
             cbAuto.Checked = StoryEditor.Properties.Settings.Default.frmSpeech_auto;
-            // Kept disabled until a non-empty line is selected. listVoice_SelectedIndexChanged
+            // Kept disabled until a non-empty line is selected. listText_SelectedIndexChanged
             // decides when it is enabled.
             btnSpeech.Enabled = false;
 
@@ -254,10 +254,7 @@ namespace StoryEditor.tool
             pAzuki.ScrollToCaret();
         }
 
-        /// <summary>
-        /// Wired to listText's selection change, not listVoice's.
-        /// </summary>
-        private void listVoice_SelectedIndexChanged(object sender, EventArgs e)
+        private void listText_SelectedIndexChanged(object sender, EventArgs e)
         {
             int iSelect;
             iSelect = listText.SelectedIndex;
