@@ -11,8 +11,8 @@ namespace StoryEditor.tool.kosei
         AzukiControl mAzuki;
         CProofreading[] mProofreading;
         CProofreadingThreads _ProofreadingAction;
-        int iAlert1;
-        int iAlert2;
+        int iCaution;
+        int iWarning;
 
         /**
          * 初期化
@@ -197,8 +197,8 @@ namespace StoryEditor.tool.kosei
             lblScore.Text = "";
             lblWord.Text  = "";
             // The counters reset at each start, so the totals in DoFinish cover only this run.
-            iAlert1 = 0;
-            iAlert2 = 0;
+            iCaution = 0;
+            iWarning = 0;
         }
 
         /**
@@ -267,8 +267,8 @@ namespace StoryEditor.tool.kosei
                 int iScore  = Properties.Settings.Default.ProofreadingScore;
 
                 if (tp.mAlerts != null) {
-                    Boolean bAlert1 = false;
-                    Boolean bAlert2 = false;
+                    Boolean bWarning = false;
+                    Boolean bCaution = false;
                     foreach (CProofreadingAlert mAlert in tp.mAlerts) {
                         if (wordCheck(mAlert.strWord) == false) {
                             // The score is scaled by 100 and truncated, so 0.857 becomes 85. Only
@@ -277,15 +277,15 @@ namespace StoryEditor.tool.kosei
                             int iPoint = (int)Math.Round(mAlert.iScore * 100);
                             if (iScore < iPoint) {
                                 // 警告
-                                bAlert1 = true;
-                                // Warnings are counted in iAlert2 and cautions in iAlert1.
-                                // DoFinish reports iAlert2 as 指摘 and iAlert1 as 注意, so each
+                                bWarning = true;
+                                // Warnings are counted in iWarning and cautions in iCaution.
+                                // DoFinish reports iWarning as 指摘 and iCaution as 注意, so each
                                 // counter must stay paired with its branch here.
-                                iAlert2++;
+                                iWarning++;
                             }else{
                                 // 注意
-                                bAlert2 = true;
-                                iAlert1++;
+                                bCaution = true;
+                                iCaution++;
                                 // With outView on, cautions and excluded words are shown unmarked
                                 // in the sentence column; warnings always keep their marks.
                                 if (bAssumeView) {
@@ -300,9 +300,9 @@ namespace StoryEditor.tool.kosei
                     }
                     // A line with any warning gets icon 2, otherwise any caution gives 1. A line
                     // whose alerts were all excluded gets 0, the same as a clean line.
-                    if (bAlert1) {
+                    if (bWarning) {
                         listItem.ImageIndex = 2;
-                    }else if (bAlert2) {
+                    }else if (bCaution) {
                         listItem.ImageIndex = 1;
                     }else{
                         listItem.ImageIndex = 0;
@@ -323,7 +323,7 @@ namespace StoryEditor.tool.kosei
         void DoFinish() {
             this.progressBar.Value = 0;
             this.lblRun.Text       = "";
-            System.Windows.Forms.MessageBox.Show("文章のチェックが終了しました。" + Environment.NewLine + iAlert2 + "箇所の、指摘が存在します。" + Environment.NewLine + iAlert1 + "箇所が、注意されています。", "AI校正", MessageBoxButtons.OK, MessageBoxIcon.Information );
+            System.Windows.Forms.MessageBox.Show("文章のチェックが終了しました。" + Environment.NewLine + iWarning + "箇所の、指摘が存在します。" + Environment.NewLine + iCaution + "箇所が、注意されています。", "AI校正", MessageBoxButtons.OK, MessageBoxIcon.Information );
         }
 
         /**
