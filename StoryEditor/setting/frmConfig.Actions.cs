@@ -433,8 +433,7 @@ namespace StoryEditor.setting
                 txtFilePath.Text = openFileDialog.FileName;
                 if (txtAppName.Text == "")
                 {
-                    FileVersionInfo versionInfo = null;
-                    versionInfo = FileVersionInfo.GetVersionInfo(openFileDialog.FileName);
+                    FileVersionInfo versionInfo = FileVersionInfo.GetVersionInfo(openFileDialog.FileName);
                     // The name comes from the file's ProductName. For example, picking a file
                     // whose ProductName is "Notepad" sets the name to "Notepad". When the
                     // ProductName is missing or empty, versionInfo.FileName is used instead.

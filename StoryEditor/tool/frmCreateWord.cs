@@ -552,7 +552,7 @@ namespace StoryEditor.tool
 					Byte strByte = strBytes[intCnt];
 					// The byte is widened to a non-negative int in the range 0 to 255; pairing it
 					// with a zero high byte keeps bytes of 0x80 and above from turning negative.
-					int intChar = (int)System.BitConverter.ToInt16(new Byte[] { strByte, 0 }, 0);
+					int intChar = System.BitConverter.ToInt16(new Byte[] { strByte, 0 }, 0);
 					string sr = "";
 					if (intChar >= 128)
 					{

@@ -110,7 +110,6 @@ namespace StoryEditor.tool.kosei
                     // Array.Resize on a null array creates one of the requested length, so the
                     // first line needs no separate allocation.
                     Array.Resize(ref mProofreading, iPos);
-                    mProofreading[ iPos - 1 ] = new CProofreading();
                     mProofreading[ iPos - 1 ] = mBuff;
                 }
             }
@@ -213,10 +212,8 @@ namespace StoryEditor.tool.kosei
             if (strWords == "") {
                 bViewtag = false;
             }else{
-                string strCheckChars = strCheckWord;
-                foreach( char cCheckChar in strCheckChars ) {
-                    string strWordChars = strWords;
-                    foreach( char cWordChar in strWordChars ) {
+                foreach( char cCheckChar in strCheckWord ) {
+                    foreach( char cWordChar in strWords ) {
                         if (cCheckChar == cWordChar) {
                             bViewtag = true;
 
