@@ -883,7 +883,7 @@ namespace StoryEditor {
 
             kosei.frmKoseiRun frmRun = new kosei.frmKoseiRun(azukiBody);
             if (frmRun.ShowDialog() == DialogResult.OK) {
-                string strResult = frmRun.xmlResult;
+                string strResult = frmRun.jsonResult;
                 // Any earlier result window with this title is closed before a new one opens, so
                 // only one is open at a time. The loop breaks right away because closing a form
                 // removes it from OpenForms, which the loop is enumerating.

@@ -13,11 +13,11 @@ namespace StoryEditor.kosei
         /**
          * 初期化
          **/
-        public frmKosei(AzukiControl objAzuki, string xmlResult) {
+        public frmKosei(AzukiControl objAzuki, string jsonResult) {
             InitializeComponent();
 
             mAzuki = objAzuki;
-            strResult = xmlResult;
+            strResult = jsonResult;
         }
 
         /**

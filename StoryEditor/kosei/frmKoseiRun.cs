@@ -19,7 +19,7 @@ namespace StoryEditor.kosei
         /// <summary>
         /// 校正結果（サービスの応答をそのまま渡す）
         /// </summary>
-        public string xmlResult { get; private set; }
+        public string jsonResult { get; private set; }
 
         /**
          * 初期化
@@ -28,7 +28,7 @@ namespace StoryEditor.kosei
             InitializeComponent();
 
             mAzuki = objAzuki;
-            xmlResult = "";
+            jsonResult = "";
         }
 
         /**
@@ -92,7 +92,7 @@ namespace StoryEditor.kosei
                 this.DialogResult = DialogResult.Cancel;
                 return;
             }
-            xmlResult = strResult;
+            jsonResult = strResult;
             this.DialogResult = DialogResult.OK;
         }
 
