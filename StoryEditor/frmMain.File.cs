@@ -75,8 +75,7 @@ namespace StoryEditor
     {
         foreach (TreeNode node in Parentnode.Nodes)
         {
-            var board = new CStoryBoard();
-            board = (CStoryBoard) node.Tag;
+            var board = (CStoryBoard) node.Tag;
             var story = exportXmlDocument.CreateElement("Board");
             story.SetAttribute("type", board.storyType);
             story.SetAttribute("title", board.title);
@@ -126,8 +125,7 @@ namespace StoryEditor
     {
       if (node != null)
       {
-        var board = new CStoryBoard();
-        board = (CStoryBoard) node.Tag;
+        var board = (CStoryBoard) node.Tag;
         return board.storyType;
       }
       else
@@ -146,9 +144,8 @@ namespace StoryEditor
       // The newline after the declaration only affects layout. The reader skips whitespace nodes.
       var newLine = exportXmlDocument.CreateWhitespace(Environment.NewLine);
       exportXmlDocument.AppendChild(newLine);
-      var board = new CStoryBoard();
       // This assumes at least one root node. The save path never checks for an empty tree.
-      board = (CStoryBoard) treeView.Nodes[0].Tag;
+      var board = (CStoryBoard) treeView.Nodes[0].Tag;
       var rootStory = exportXmlDocument.CreateElement("root");
       rootStory.SetAttribute("type", board.storyType);
       rootStory.SetAttribute("title", board.title);

@@ -113,10 +113,7 @@ namespace StoryEditor
                 {
                     if (storyEditorPlugin.init(strFileName))
                     {
-                        CStoryEditorPlugin plugin = new CStoryEditorPlugin();
-                        // The object created on the previous line is replaced by setPluginData's
-                        // result.
-                        plugin = setPluginData(true, storyBoard);
+                        CStoryEditorPlugin plugin = setPluginData(true, storyBoard);
                         storyEditorPlugin.run(plugin);
                     }
                 }
@@ -403,8 +400,7 @@ namespace StoryEditor
         private void addFileList()
         {
             CJumpItem[] jumpItems = null;
-            StringCollection sc = new StringCollection();
-            sc = Settings.Default.FileList;
+            StringCollection sc = Settings.Default.FileList;
 
             // With no stored recent files the recent-file menu is hidden, but the folder scan
             // below still runs.

@@ -214,8 +214,7 @@ namespace StoryEditor
 			}
 			// The splitter position and window bounds are saved so the next start restores the
 			// same layout.
-			int iX = ((SplitContainer)splitContainer).SplitterDistance;
-			Properties.Settings.Default.frmMain_SplitterDistance = iX;
+			Properties.Settings.Default.frmMain_SplitterDistance = splitContainer.SplitterDistance;
 
 			Properties.Settings.Default.frmMainSize = this.Size;
 			Properties.Settings.Default.frmMainPoint = this.Location;
@@ -749,10 +748,7 @@ namespace StoryEditor
 			}
 			// 領域を広める
 			Array.Resize<CStoryBoard>(ref mStoryBoard, (ipos + 1));
-			// ボードをインスタンス
-			mStoryBoard[ipos] = new CStoryBoard();
-			// The fresh instance is replaced at once by sb, so the stored board is sb itself, and
-			// its iPos is overwritten.
+			// The stored board is sb itself, and its iPos is overwritten.
 			mStoryBoard[ipos] = sb;
 			mStoryBoard[ipos].iPos = ipos;
 			// Returns the index, so the caller can link a tree node to the board.

@@ -989,11 +989,9 @@ namespace StoryEditor
 			//
 			if (File.Exists(location))
 			{
-				string filePath = "";
 				// The open project file is passed as the argument; it is empty when no project is
 				// open.
-				filePath = this._strFileName;
-				CCodePack.shell(false, location, filePath);
+				CCodePack.shell(false, location, this._strFileName);
 			}
 			else
 			{
@@ -1148,8 +1146,7 @@ namespace StoryEditor
 		#region//＝＝＝＝＝＝＝＝＝＝ アプリ ＝＝＝＝＝＝＝＝＝＝
 		private void appNewSiteMenu_Click(object sender, EventArgs e)
 		{
-			string s = "https://developer-site.example/soft/StoryEditor/index.php";
-			CCodePack.shell(s);
+			CCodePack.shell("https://developer-site.example/soft/StoryEditor/index.php");
 		}
 
 		#region//＊＊＊＊＊＊ 最新のバージョンを返します ＊＊＊＊＊＊
@@ -1228,9 +1225,7 @@ namespace StoryEditor
 				true , true , "/1"))
 			{
 				//
-				string s = "https://developer-site.example/soft/StoryEditor/index.php";
-
-				CCodePack.shell(s);
+				CCodePack.shell("https://developer-site.example/soft/StoryEditor/index.php");
 			}
 		}
 

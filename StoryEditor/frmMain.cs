@@ -795,7 +795,6 @@ namespace StoryEditor
 									//plugin自身のパス
 									mStoryEditorPlugin.strDllFileName = item;
 
-									var mStoryEditorPluginResult = new CStoryEditorPlugin();
 									// The result is read from nothing here. Any DialogResult the
 									// plugin sets on mStoryEditorPlugin is dropped when this
 									// method returns.

@@ -148,8 +148,7 @@ namespace StoryEditor.Threads
         {
             foreach (TreeNode node in Parentnode.Nodes)
             {
-                CStoryBoard mBoard = new CStoryBoard();
-                mBoard = (CStoryBoard)node.Tag;
+                CStoryBoard mBoard = (CStoryBoard)node.Tag;
 
 
                 XmlElement child = exportXmlDocument.CreateElement("Board");
@@ -199,8 +198,7 @@ namespace StoryEditor.Threads
             if (node != null)
             {
 
-                CStoryBoard mBoard = new CStoryBoard();
-                mBoard = (CStoryBoard)node.Tag;
+                CStoryBoard mBoard = (CStoryBoard)node.Tag;
                 
                 return mBoard.storyType;
             }
@@ -221,8 +219,7 @@ namespace StoryEditor.Threads
             XmlWhitespace whitespace = exportXmlDocument.CreateWhitespace(Environment.NewLine);
             exportXmlDocument.AppendChild(whitespace);
 
-            CStoryBoard mBoard = new CStoryBoard();
-            mBoard = (CStoryBoard)pTreeView.Nodes[0].Tag;
+            CStoryBoard mBoard = (CStoryBoard)pTreeView.Nodes[0].Tag;
 
             XmlElement rootNode = exportXmlDocument.CreateElement("root");
             rootNode.SetAttribute("type", mBoard.storyType);

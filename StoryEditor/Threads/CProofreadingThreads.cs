@@ -177,11 +177,9 @@ namespace StoryEditor.Threads
                                 tpa.strSuggestions = msz;
 
                                 Array.Resize(ref mAlert, i);
-                                mAlert[i - 1] = new CProofreadingAlert();
                                 mAlert[i - 1] = tpa;
 
                             }
-                            tp.mAlerts=new CProofreadingAlert[mAlert.Length];
                             tp.mAlerts = mAlert;
                         }
 
