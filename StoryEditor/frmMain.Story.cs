@@ -137,7 +137,7 @@ namespace StoryEditor
 				// メニュー関連非アクティブに変更
 				menuEnableAction(false);
 				// ルート追加
-				newStory((TreeNode)null, CStoryType.Story);
+				newStory(null, CStoryType.Story);
 			}
 		}
 

@@ -452,11 +452,11 @@ namespace StoryEditor
 				#region//＊＊＊＊＊＊＊＊＊＊ 値取得
 				string storyName = selectTreeNode.Text;
 				// The root node's caption is used as the work's name.
-				string storyObjectName = ((TreeNode)treeView.Nodes[0]).Text;
+				string storyObjectName = treeView.Nodes[0].Text;
 				string storyObjectPath;
 				if(selectTreeNode.Parent != null)
 				{
-					storyObjectPath = ((TreeNode)selectTreeNode.Parent).Text;
+					storyObjectPath = selectTreeNode.Parent.Text;
 				}
 				else
 				{
@@ -586,15 +586,15 @@ namespace StoryEditor
 		{
 			#region//＊＊＊＊＊＊ 必要ストーリーを探す ＋ 無ければノード確認して作成 ＊＊＊＊＊＊
 			//privateConfig
-			TreeNode privateConfigStory = this.searchNode((TreeNode)treeView.Nodes[0] , CStoryType.Config5);
+			TreeNode privateConfigStory = this.searchNode(treeView.Nodes[0] , CStoryType.Config5);
 			//CONFIG01
-			TreeNode config1Story = this.searchNode((TreeNode)treeView.Nodes[0] , CStoryType.Config1);
+			TreeNode config1Story = this.searchNode(treeView.Nodes[0] , CStoryType.Config1);
 			//CONFIG02
-			TreeNode config2Story = this.searchNode((TreeNode)treeView.Nodes[0] , CStoryType.Config2);
+			TreeNode config2Story = this.searchNode(treeView.Nodes[0] , CStoryType.Config2);
 			//CONFIG03
-			TreeNode config3Story = this.searchNode((TreeNode)treeView.Nodes[0] , CStoryType.Config3);
+			TreeNode config3Story = this.searchNode(treeView.Nodes[0] , CStoryType.Config3);
 			//CONFIG04
-			TreeNode config4Story = this.searchNode((TreeNode)treeView.Nodes[0] , CStoryType.Config4);
+			TreeNode config4Story = this.searchNode(treeView.Nodes[0] , CStoryType.Config4);
 			//
 			if(config1Story == null || config2Story == null || config3Story == null || config4Story == null || privateConfigStory == null)
 			{
