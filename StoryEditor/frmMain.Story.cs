@@ -12,6 +12,7 @@ using System.Drawing.Text;
 using Microsoft.Win32;
 
 using StoryEditorCore;
+using StoryEditor.Threads;
 
 namespace StoryEditor
 {
@@ -27,36 +28,36 @@ namespace StoryEditor
 		{
 			switch(eventNo)
 			{
-			case 1:
+			case CActionEvent.Redo:
 				redoMenu.Enabled = bEnable;
 				redoTool.Enabled = bEnable;
 				redoSubMenu.Enabled = bEnable;
 				break;
 
-			case 2:
+			case CActionEvent.Undo:
 				undoMenu.Enabled = bEnable;
 				undoTool.Enabled = bEnable;
 				undoSubMenu.Enabled = bEnable;
 				break;
 
-			case 3:
+			case CActionEvent.Cut:
 				cutMenu.Enabled = bEnable;
 				cutSubMenu.Enabled = bEnable;
 				menuAction(bEnable);
 				break;
 
-			case 4:
+			case CActionEvent.Paste:
 				peastMenu.Enabled = bEnable;
 				peastSubMenu.Enabled = bEnable;
 				break;
 
-			case 5:
+			case CActionEvent.Copy:
 				copyMenu.Enabled = bEnable;
 				copySubMenu.Enabled = bEnable;
 				menuAction(bEnable);
 				break;
 
-			case 6:
+			case CActionEvent.Overwrite:
 				// bEnable false means insert mode and true means overwrite mode. The label shows
 				// the mode now in effect.
 				if (bEnable == false)

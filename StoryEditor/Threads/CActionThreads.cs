@@ -99,12 +99,12 @@ namespace StoryEditor.Threads
                 if (bRedo == true)
                 {
                     bRedo = false;
-                    pControl.Invoke(_DoEvent, 1, false);
+                    pControl.Invoke(_DoEvent, CActionEvent.Redo, false);
                 }
                 else
                 {
                     bRedo = true;
-                    pControl.Invoke(_DoEvent, 1, true);
+                    pControl.Invoke(_DoEvent, CActionEvent.Redo, true);
                 }
             }
             if (pAzuki.CanUndo != bUndo)
@@ -112,12 +112,12 @@ namespace StoryEditor.Threads
                 if (bUndo == true)
                 {
                     bUndo = false;
-                    pControl.Invoke(_DoEvent, 2, false);
+                    pControl.Invoke(_DoEvent, CActionEvent.Undo, false);
                 }
                 else
                 {
                     bUndo = true;
-                    pControl.Invoke(_DoEvent, 2, true);
+                    pControl.Invoke(_DoEvent, CActionEvent.Undo, true);
                 }
             }
 
@@ -129,12 +129,12 @@ namespace StoryEditor.Threads
                     if (bPaste == true)
                     {
                         bPaste = false;
-                        pControl.Invoke(_DoEvent, 4, false);
+                        pControl.Invoke(_DoEvent, CActionEvent.Paste, false);
                     }
                     else
                     {
                         bPaste = true;
-                        pControl.Invoke(_DoEvent, 4, true);
+                        pControl.Invoke(_DoEvent, CActionEvent.Paste, true);
                     }
                 }
             }
@@ -151,12 +151,12 @@ namespace StoryEditor.Threads
                     if (bCut == true)
                     {
                         bCut = false;
-                        pControl.Invoke(_DoEvent, 3, false);
+                        pControl.Invoke(_DoEvent, CActionEvent.Cut, false);
                     }
                     else
                     {
                         bCut = true;
-                        pControl.Invoke(_DoEvent, 3, true);
+                        pControl.Invoke(_DoEvent, CActionEvent.Cut, true);
                     }
                 }
                 if (pAzuki.GetSelectedText() == "" == bCopy)
@@ -164,12 +164,12 @@ namespace StoryEditor.Threads
                     if (bCopy == true)
                     {
                         bCopy = false;
-                        pControl.Invoke(_DoEvent, 5, false);
+                        pControl.Invoke(_DoEvent, CActionEvent.Copy, false);
                     }
                     else
                     {
                         bCopy = true;
-                        pControl.Invoke(_DoEvent, 5, true);
+                        pControl.Invoke(_DoEvent, CActionEvent.Copy, true);
                     }
                 }
             }
@@ -184,12 +184,12 @@ namespace StoryEditor.Threads
                     if (bOverwrite == true)
                     {
                         bOverwrite = false;
-                        pControl.Invoke(_DoEvent, 6, false);
+                        pControl.Invoke(_DoEvent, CActionEvent.Overwrite, false);
                     }
                     else
                     {
                         bOverwrite = true;
-                        pControl.Invoke(_DoEvent, 6, true);
+                        pControl.Invoke(_DoEvent, CActionEvent.Overwrite, true);
                     }
                 }
             }
