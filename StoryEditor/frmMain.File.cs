@@ -1003,15 +1003,15 @@ namespace StoryEditor
       var itemText = ((ToolStripMenuItem)sender).Text;
       var insertStrLen = itemText.Length;
       var iIndex = azukiBody.Document.CaretIndex;
-      int loc1, loc2;
-      // The current selection range is captured first. Its end is then shifted by the inserted
-      // length so the selection covers the text that moves right.
-      azukiBody.Document.GetCaretIndex(out loc1, out loc2);
-      loc2 += insertStrLen;
+      int iLine, iColumn;
+      // The caret's line and column are captured first. The column is then shifted by the
+      // inserted length so the caret ends up after the inserted text.
+      azukiBody.Document.GetCaretIndex(out iLine, out iColumn);
+      iColumn += insertStrLen;
       // The whole document text is replaced with the inserted copy, not only the caret region.
       // Replacing Document.Text resets the caret, which is why the caret is set again afterwards.
       azukiBody.Document.Text = azukiBody.Document.Text.Insert(iIndex, itemText);
-      azukiBody.Document.SetCaretIndex(loc1, loc2);
+      azukiBody.Document.SetCaretIndex(iLine, iColumn);
     }
 
     #endregion
