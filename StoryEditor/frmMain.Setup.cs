@@ -744,18 +744,18 @@ namespace StoryEditor
             // Alt+Ctrl+Shift yields Keys.Alt | Keys.Control | Keys.Shift; the flag only records
             // that key already holds a modifier.
             Keys key = Keys.None;
-            bool bAltKey = false;
+            bool bModifier = false;
             if (bAlt)
             {
                 key = Keys.Alt;
-                bAltKey = true;
+                bModifier = true;
             }
             if (bCtrl)
             {
-                if (!bAltKey)
+                if (!bModifier)
                 {
                     key = Keys.Control;
-                    bAltKey = true;
+                    bModifier = true;
                 }
                 else
                 {
@@ -764,10 +764,10 @@ namespace StoryEditor
             }
             if (bShift)
             {
-                if (!bAltKey)
+                if (!bModifier)
                 {
                     key = Keys.Shift;
-                    bAltKey = true;
+                    bModifier = true;
                 }
                 else
                 {
