@@ -1073,7 +1073,7 @@ namespace StoryEditor
       wikiAction();
     }
 
-    private void dictionaryActoon()
+    private void dictionaryAction()
     {
       if (Settings.Default.frmDictionaryPoint.X == 0)
       {
@@ -1109,17 +1109,17 @@ namespace StoryEditor
 
     private void dictionaryMenu_Click(object sender, EventArgs e)
     {
-      dictionaryActoon();
+      dictionaryAction();
     }
 
     private void dictionaryTool_Click(object sender, EventArgs e)
     {
-      dictionaryActoon();
+      dictionaryAction();
     }
 
     private void dictionarySubMenu_Click(object sender, EventArgs e)
     {
-      dictionaryActoon();
+      dictionaryAction();
     }
 
     private void createAction()
