@@ -1162,34 +1162,34 @@ namespace StoryEditor
 			//
 			try
 			{
-				string s;
+				string strNewVersion;
 				// The version text is read as code page 932 (Shift_JIS).
 				Encoding enc = Encoding.GetEncoding(932);
 				using (WebClient wc = new WebClient())
 				using (Stream st = wc.OpenRead(file))
 				using (StreamReader sr = new StreamReader(st, enc))
 				{
-					s = sr.ReadToEnd();
+					strNewVersion = sr.ReadToEnd();
 				}
 				//
-				string v = Application.ProductVersion;
-				string[] sv = s.Split('.');
-				string[] vv = v.Split('.');
+				string strVersion = Application.ProductVersion;
+				string[] newParts = strNewVersion.Split('.');
+				string[] parts = strVersion.Split('.');
 				// Both versions must have exactly four dot-separated parts, or no update is
 				// reported.
-				if (sv.Length != 4) return false;
-				if (vv.Length != 4) return false;
+				if (newParts.Length != 4) return false;
+				if (parts.Length != 4) return false;
 				//
 				for (int i = 0; i < 4; i++)
 				{
-					int ss = int.Parse(sv[i]);
-					int vv2 = int.Parse(vv[i]);
-					if (ss > vv2)
+					int iNew = int.Parse(newParts[i]);
+					int iPart = int.Parse(parts[i]);
+					if (iNew > iPart)
 					{
 						ret = true;
 						break;
 					}
-					else if (ss < vv2)
+					else if (iNew < iPart)
 					{
 						ret = false;
 						break;
