@@ -84,11 +84,11 @@ namespace StoryEditor
 			// With no board array there is nothing that could be unsaved, so this counts as
 			// unchanged.
 			if (mStoryBoard == null) return false;
-			foreach (CStoryBoard _mStroy in mStoryBoard)
+			foreach (CStoryBoard mBoard in mStoryBoard)
 			{
 				// Deleted boards are skipped. A board that was removed before being saved must not
 				// trigger the save prompt.
-				if (_mStroy.isDelete == false && _mStroy.isSave == false)
+				if (mBoard.isDelete == false && mBoard.isSave == false)
 				{
 					return true;
 				}

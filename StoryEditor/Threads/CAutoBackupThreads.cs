@@ -18,7 +18,7 @@ namespace StoryEditor.Threads
         Thread thread;
         Control pControl;
         string masterFileName;
-        string targetForder;
+        string targetFolder;
         int iMode;
 
         public delegate void DoFinish(int errCode);
@@ -30,7 +30,7 @@ namespace StoryEditor.Threads
         {
             pControl = objApp;
             masterFileName = objFileName;
-            targetForder = objBackupFolder;
+            targetFolder = objBackupFolder;
             iMode = objMode;
 
 
@@ -68,7 +68,7 @@ namespace StoryEditor.Threads
             {
                 strPre = "";
             }
-            string strTargetPath = targetForder + "\\" + strPre;
+            string strTargetPath = targetFolder + "\\" + strPre;
 
             try
             {
