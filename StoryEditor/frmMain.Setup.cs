@@ -206,14 +206,14 @@ namespace StoryEditor
                     if (storyEditorPlugin.init(strDllFile))
                     {
                         // プラグインメニュー
-                        ToolStripMenuItem pluginMenu2 = storyEditorPlugin.menu(strDllFile);
+                        ToolStripMenuItem mainItem = storyEditorPlugin.menu(strDllFile);
                         // Two separate items are created because a ToolStripItem can belong to
                         // only one owner, and this one goes into both the main and the sub menu.
-                        ToolStripMenuItem pluginMenu3 = storyEditorPlugin.menu(strDllFile);
-                        pluginMenu2.Click += plugin_OnClick;
-                        pluginMenu3.Click += plugin_OnClick;
-                        pluginMenu.DropDownItems.Add(pluginMenu2);
-                        pluginSubMenu.DropDownItems.Add(pluginMenu3);
+                        ToolStripMenuItem subItem = storyEditorPlugin.menu(strDllFile);
+                        mainItem.Click += plugin_OnClick;
+                        subItem.Click += plugin_OnClick;
+                        pluginMenu.DropDownItems.Add(mainItem);
+                        pluginSubMenu.DropDownItems.Add(subItem);
 
                         if (storyEditorPlugin.isConfig)
                         {

@@ -354,10 +354,10 @@ namespace StoryEditor {
 
                     // A clone is added because the dragged node is still in the tree at this
                     // point. The original is removed afterwards by DoNodeItemDrag.
-                    TreeNode node1 = (TreeNode)node.Clone();
-                    targetNode.Nodes.Add(node1);
+                    TreeNode copyNode = (TreeNode)node.Clone();
+                    targetNode.Nodes.Add(copyNode);
                     targetNode.Expand();
-                    tree.SelectedNode = node1;
+                    tree.SelectedNode = copyNode;
                 } else {
                     e.Effect = DragDropEffects.None;
                 }
@@ -684,12 +684,12 @@ namespace StoryEditor {
                         // index + 1 lands just after it. For example, with tr at 2 and next at 3,
                         // next becomes 2 and the clone goes to 3.
                         upTr.Nodes.Insert(nextTr.Index + 1, newTr);
-                        CStoryBoard story1 = (CStoryBoard)upTr.Tag;
+                        CStoryBoard parentStory = (CStoryBoard)upTr.Tag;
                         // The parent is flagged unsaved in both the Tag and mStoryBoard, so the
                         // changed child order counts as an unsaved change.
-                        if (story1.isSave) story1.tmpBody = loadBody(story1); // 本文をバッファする（空で上書き保存されないように）
-                        story1.isSave = false;
-                        mStoryBoard[story1.iPos].isSave = false;
+                        if (parentStory.isSave) parentStory.tmpBody = loadBody(parentStory); // 本文をバッファする（空で上書き保存されないように）
+                        parentStory.isSave = false;
+                        mStoryBoard[parentStory.iPos].isSave = false;
 
                         treeView.SelectedNode = newTr;
                     }
@@ -716,9 +716,9 @@ namespace StoryEditor {
                     if (tr.PrevNode != null) { 
                         CStoryBoard story = (CStoryBoard)tr.Tag;
                         TreeNode upTr = tr.Parent;
-                        CStoryBoard story2 = (CStoryBoard)upTr.Tag;
+                        CStoryBoard parentStory = (CStoryBoard)upTr.Tag;
                         //保存されていないと、移動しない
-                        if (!story.isSave && !story2.isSave) {
+                        if (!story.isSave && !parentStory.isSave) {
                             MessageBox.Show("保存されていません。保存してから、移動を実行して下さい。");
                             return;
                         }
@@ -732,11 +732,11 @@ namespace StoryEditor {
                         upTr.Nodes.Insert(prevTr.Index, newTr);
 
                         //データがまだバッファされていないのでバッファする。
-                        if (story2.isSave) story2.tmpBody = loadBody(story2);
+                        if (parentStory.isSave) parentStory.tmpBody = loadBody(parentStory);
 
                         //保存済みを外して、更新する。
-                        story2.isSave = false;
-                        mStoryBoard[story2.iPos].isSave = false;
+                        parentStory.isSave = false;
+                        mStoryBoard[parentStory.iPos].isSave = false;
 
                         treeView.SelectedNode = newTr;
                     }
