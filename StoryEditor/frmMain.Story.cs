@@ -183,12 +183,12 @@ namespace StoryEditor
 		private void frmFinish()
 		{
 			// リストボックスに値を入れる
-			int ia = 0;
+			int iKept = 0;
 			// Collects up to six recent files that still exist, newest first. The reversal makes
 			// the most recent entry, at the end of mFileLists, come first.
 			if (mFileLists != null)
 			{
-				// strWork starts with one slot and grows by one per kept path. When ia stays 0,
+				// strWork starts with one slot and grows by one per kept path. When iKept stays 0,
 				// its single null slot is never stored.
 				string[] strWork = new string[1];
 				// This reverses mFileLists in place, so the field is left in reverse order after
@@ -198,19 +198,19 @@ namespace StoryEditor
 				{
 					if (_str != "" && System.IO.File.Exists(_str))
 					{
-						Array.Resize(ref strWork, (ia + 1));
-						strWork[ia] = _str;
-						ia++;
-						if(ia == 6) break;
+						Array.Resize(ref strWork, (iKept + 1));
+						strWork[iKept] = _str;
+						iKept++;
+						if(iKept == 6) break;
 					}
 				}
 				// When no listed file exists anymore, the previously saved FileList setting is
 				// left unchanged.
-				if (ia > 0)
+				if (iKept > 0)
 				{
-					System.Collections.Specialized.StringCollection oA = new System.Collections.Specialized.StringCollection();
-					oA.AddRange(strWork);
-					Properties.Settings.Default.FileList = oA;
+					System.Collections.Specialized.StringCollection fileList = new System.Collections.Specialized.StringCollection();
+					fileList.AddRange(strWork);
+					Properties.Settings.Default.FileList = fileList;
 				}
 			}
 			// The splitter position and window bounds are saved so the next start restores the

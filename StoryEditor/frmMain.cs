@@ -437,10 +437,10 @@ namespace StoryEditor
 			if (bRun == true)
 			{
 				//アップデートアプリの起動
-				var updateA = CCodePack.getAssemblyPath() + "\\StoryEditorUpdate.exe";
-				if (File.Exists(updateA) == true)
+				var strUpdateFile = CCodePack.getAssemblyPath() + "\\StoryEditorUpdate.exe";
+				if (File.Exists(strUpdateFile) == true)
 				{
-					CCodePack.shell(bRunAs, updateA, strParam);
+					CCodePack.shell(bRunAs, strUpdateFile, strParam);
 					bRet = true;
 				}
 

@@ -160,15 +160,15 @@ namespace StoryEditor.Threads
                         {
                             int i = 0;
                             CProofreadingAlert[] mAlert = new CProofreadingAlert[0];
-                            foreach (var pos in jsonData.alerts)
+                            foreach (var alert in jsonData.alerts)
                             {
                                 i++;
                                 CProofreadingAlert tpa = new CProofreadingAlert();
-                                tpa.iPos = pos.pos;
-                                tpa.iScore = pos.score;
-                                tpa.strWord = pos.word;
+                                tpa.iPos = alert.pos;
+                                tpa.iScore = alert.score;
+                                tpa.strWord = alert.word;
                                 string[] msz = new string[0];
-                                foreach (var suggestions in pos.suggestions)
+                                foreach (var suggestions in alert.suggestions)
                                 {
                                     int s = msz.Length;
                                     Array.Resize(ref msz, s + 1);
