@@ -437,10 +437,10 @@ namespace StoryEditor
 			if (bRun == true)
 			{
 				//アップデートアプリの起動
-				var updateA = CCodePack.getAssemblyPath() + "\\StoryEditorUpdate.exe";
-				if (File.Exists(updateA) == true)
+				var strUpdateFile = CCodePack.getAssemblyPath() + "\\StoryEditorUpdate.exe";
+				if (File.Exists(strUpdateFile) == true)
 				{
-					CCodePack.shell(bRunAs, updateA, strParam);
+					CCodePack.shell(bRunAs, strUpdateFile, strParam);
 					bRet = true;
 				}
 
@@ -795,7 +795,6 @@ namespace StoryEditor
 									//plugin自身のパス
 									mStoryEditorPlugin.strDllFileName = item;
 
-									var mStoryEditorPluginResult = new CStoryEditorPlugin();
 									// The result is read from nothing here. Any DialogResult the
 									// plugin sets on mStoryEditorPlugin is dropped when this
 									// method returns.

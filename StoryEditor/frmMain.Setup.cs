@@ -113,10 +113,7 @@ namespace StoryEditor
                 {
                     if (storyEditorPlugin.init(strFileName))
                     {
-                        CStoryEditorPlugin plugin = new CStoryEditorPlugin();
-                        // The object created on the previous line is replaced by setPluginData's
-                        // result.
-                        plugin = setPluginData(true, storyBoard);
+                        CStoryEditorPlugin plugin = setPluginData(true, storyBoard);
                         storyEditorPlugin.run(plugin);
                     }
                 }
@@ -209,14 +206,14 @@ namespace StoryEditor
                     if (storyEditorPlugin.init(strDllFile))
                     {
                         // プラグインメニュー
-                        ToolStripMenuItem pluginMenu2 = storyEditorPlugin.menu(strDllFile);
+                        ToolStripMenuItem mainItem = storyEditorPlugin.menu(strDllFile);
                         // Two separate items are created because a ToolStripItem can belong to
                         // only one owner, and this one goes into both the main and the sub menu.
-                        ToolStripMenuItem pluginMenu3 = storyEditorPlugin.menu(strDllFile);
-                        pluginMenu2.Click += plugin_OnClick;
-                        pluginMenu3.Click += plugin_OnClick;
-                        pluginMenu.DropDownItems.Add(pluginMenu2);
-                        pluginSubMenu.DropDownItems.Add(pluginMenu3);
+                        ToolStripMenuItem subItem = storyEditorPlugin.menu(strDllFile);
+                        mainItem.Click += plugin_OnClick;
+                        subItem.Click += plugin_OnClick;
+                        pluginMenu.DropDownItems.Add(mainItem);
+                        pluginSubMenu.DropDownItems.Add(subItem);
 
                         if (storyEditorPlugin.isConfig)
                         {
@@ -403,8 +400,7 @@ namespace StoryEditor
         private void addFileList()
         {
             CJumpItem[] jumpItems = null;
-            StringCollection sc = new StringCollection();
-            sc = Settings.Default.FileList;
+            StringCollection sc = Settings.Default.FileList;
 
             // With no stored recent files the recent-file menu is hidden, but the folder scan
             // below still runs.
@@ -748,18 +744,18 @@ namespace StoryEditor
             // Alt+Ctrl+Shift yields Keys.Alt | Keys.Control | Keys.Shift; the flag only records
             // that key already holds a modifier.
             Keys key = Keys.None;
-            bool bAltKey = false;
+            bool bModifier = false;
             if (bAlt)
             {
                 key = Keys.Alt;
-                bAltKey = true;
+                bModifier = true;
             }
             if (bCtrl)
             {
-                if (!bAltKey)
+                if (!bModifier)
                 {
                     key = Keys.Control;
-                    bAltKey = true;
+                    bModifier = true;
                 }
                 else
                 {
@@ -768,10 +764,10 @@ namespace StoryEditor
             }
             if (bShift)
             {
-                if (!bAltKey)
+                if (!bModifier)
                 {
                     key = Keys.Shift;
-                    bAltKey = true;
+                    bModifier = true;
                 }
                 else
                 {

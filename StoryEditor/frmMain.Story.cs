@@ -12,6 +12,7 @@ using System.Drawing.Text;
 using Microsoft.Win32;
 
 using StoryEditorCore;
+using StoryEditor.Threads;
 
 namespace StoryEditor
 {
@@ -27,36 +28,36 @@ namespace StoryEditor
 		{
 			switch(eventNo)
 			{
-			case 1:
+			case CActionEvent.Redo:
 				redoMenu.Enabled = bEnable;
 				redoTool.Enabled = bEnable;
 				redoSubMenu.Enabled = bEnable;
 				break;
 
-			case 2:
+			case CActionEvent.Undo:
 				undoMenu.Enabled = bEnable;
 				undoTool.Enabled = bEnable;
 				undoSubMenu.Enabled = bEnable;
 				break;
 
-			case 3:
+			case CActionEvent.Cut:
 				cutMenu.Enabled = bEnable;
 				cutSubMenu.Enabled = bEnable;
 				menuAction(bEnable);
 				break;
 
-			case 4:
+			case CActionEvent.Paste:
 				peastMenu.Enabled = bEnable;
 				peastSubMenu.Enabled = bEnable;
 				break;
 
-			case 5:
+			case CActionEvent.Copy:
 				copyMenu.Enabled = bEnable;
 				copySubMenu.Enabled = bEnable;
 				menuAction(bEnable);
 				break;
 
-			case 6:
+			case CActionEvent.Overwrite:
 				// bEnable false means insert mode and true means overwrite mode. The label shows
 				// the mode now in effect.
 				if (bEnable == false)
@@ -83,11 +84,11 @@ namespace StoryEditor
 			// With no board array there is nothing that could be unsaved, so this counts as
 			// unchanged.
 			if (mStoryBoard == null) return false;
-			foreach (CStoryBoard _mStroy in mStoryBoard)
+			foreach (CStoryBoard mBoard in mStoryBoard)
 			{
 				// Deleted boards are skipped. A board that was removed before being saved must not
 				// trigger the save prompt.
-				if (_mStroy.isDelete == false && _mStroy.isSave == false)
+				if (mBoard.isDelete == false && mBoard.isSave == false)
 				{
 					return true;
 				}
@@ -137,7 +138,7 @@ namespace StoryEditor
 				// メニュー関連非アクティブに変更
 				menuEnableAction(false);
 				// ルート追加
-				newStory((TreeNode)null, CStoryType.Story);
+				newStory(null, CStoryType.Story);
 			}
 		}
 
@@ -182,12 +183,12 @@ namespace StoryEditor
 		private void frmFinish()
 		{
 			// リストボックスに値を入れる
-			int ia = 0;
+			int iKept = 0;
 			// Collects up to six recent files that still exist, newest first. The reversal makes
 			// the most recent entry, at the end of mFileLists, come first.
 			if (mFileLists != null)
 			{
-				// strWork starts with one slot and grows by one per kept path. When ia stays 0,
+				// strWork starts with one slot and grows by one per kept path. When iKept stays 0,
 				// its single null slot is never stored.
 				string[] strWork = new string[1];
 				// This reverses mFileLists in place, so the field is left in reverse order after
@@ -197,25 +198,24 @@ namespace StoryEditor
 				{
 					if (_str != "" && System.IO.File.Exists(_str))
 					{
-						Array.Resize(ref strWork, (ia + 1));
-						strWork[ia] = _str;
-						ia++;
-						if(ia == 6) break;
+						Array.Resize(ref strWork, (iKept + 1));
+						strWork[iKept] = _str;
+						iKept++;
+						if(iKept == 6) break;
 					}
 				}
 				// When no listed file exists anymore, the previously saved FileList setting is
 				// left unchanged.
-				if (ia > 0)
+				if (iKept > 0)
 				{
-					System.Collections.Specialized.StringCollection oA = new System.Collections.Specialized.StringCollection();
-					oA.AddRange(strWork);
-					Properties.Settings.Default.FileList = oA;
+					System.Collections.Specialized.StringCollection fileList = new System.Collections.Specialized.StringCollection();
+					fileList.AddRange(strWork);
+					Properties.Settings.Default.FileList = fileList;
 				}
 			}
 			// The splitter position and window bounds are saved so the next start restores the
 			// same layout.
-			int iX = ((SplitContainer)splitContainer).SplitterDistance;
-			Properties.Settings.Default.frmMain_SplitterDistance = iX;
+			Properties.Settings.Default.frmMain_SplitterDistance = splitContainer.SplitterDistance;
 
 			Properties.Settings.Default.frmMainSize = this.Size;
 			Properties.Settings.Default.frmMainPoint = this.Location;
@@ -749,10 +749,7 @@ namespace StoryEditor
 			}
 			// 領域を広める
 			Array.Resize<CStoryBoard>(ref mStoryBoard, (ipos + 1));
-			// ボードをインスタンス
-			mStoryBoard[ipos] = new CStoryBoard();
-			// The fresh instance is replaced at once by sb, so the stored board is sb itself, and
-			// its iPos is overwritten.
+			// The stored board is sb itself, and its iPos is overwritten.
 			mStoryBoard[ipos] = sb;
 			mStoryBoard[ipos].iPos = ipos;
 			// Returns the index, so the caller can link a tree node to the board.

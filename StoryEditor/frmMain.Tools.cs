@@ -452,11 +452,11 @@ namespace StoryEditor
 				#region//＊＊＊＊＊＊＊＊＊＊ 値取得
 				string storyName = selectTreeNode.Text;
 				// The root node's caption is used as the work's name.
-				string storyObjectName = ((TreeNode)treeView.Nodes[0]).Text;
+				string storyObjectName = treeView.Nodes[0].Text;
 				string storyObjectPath;
 				if(selectTreeNode.Parent != null)
 				{
-					storyObjectPath = ((TreeNode)selectTreeNode.Parent).Text;
+					storyObjectPath = selectTreeNode.Parent.Text;
 				}
 				else
 				{
@@ -586,15 +586,15 @@ namespace StoryEditor
 		{
 			#region//＊＊＊＊＊＊ 必要ストーリーを探す ＋ 無ければノード確認して作成 ＊＊＊＊＊＊
 			//privateConfig
-			TreeNode privateConfigStory = this.searchNode((TreeNode)treeView.Nodes[0] , CStoryType.Config5);
+			TreeNode privateConfigStory = this.searchNode(treeView.Nodes[0] , CStoryType.Config5);
 			//CONFIG01
-			TreeNode config1Story = this.searchNode((TreeNode)treeView.Nodes[0] , CStoryType.Config1);
+			TreeNode config1Story = this.searchNode(treeView.Nodes[0] , CStoryType.Config1);
 			//CONFIG02
-			TreeNode config2Story = this.searchNode((TreeNode)treeView.Nodes[0] , CStoryType.Config2);
+			TreeNode config2Story = this.searchNode(treeView.Nodes[0] , CStoryType.Config2);
 			//CONFIG03
-			TreeNode config3Story = this.searchNode((TreeNode)treeView.Nodes[0] , CStoryType.Config3);
+			TreeNode config3Story = this.searchNode(treeView.Nodes[0] , CStoryType.Config3);
 			//CONFIG04
-			TreeNode config4Story = this.searchNode((TreeNode)treeView.Nodes[0] , CStoryType.Config4);
+			TreeNode config4Story = this.searchNode(treeView.Nodes[0] , CStoryType.Config4);
 			//
 			if(config1Story == null || config2Story == null || config3Story == null || config4Story == null || privateConfigStory == null)
 			{
@@ -989,11 +989,9 @@ namespace StoryEditor
 			//
 			if (File.Exists(location))
 			{
-				string filePath = "";
 				// The open project file is passed as the argument; it is empty when no project is
 				// open.
-				filePath = this._strFileName;
-				CCodePack.shell(false, location, filePath);
+				CCodePack.shell(false, location, this._strFileName);
 			}
 			else
 			{
@@ -1148,8 +1146,7 @@ namespace StoryEditor
 		#region//＝＝＝＝＝＝＝＝＝＝ アプリ ＝＝＝＝＝＝＝＝＝＝
 		private void appNewSiteMenu_Click(object sender, EventArgs e)
 		{
-			string s = "https://developer-site.example/soft/StoryEditor/index.php";
-			CCodePack.shell(s);
+			CCodePack.shell("https://developer-site.example/soft/StoryEditor/index.php");
 		}
 
 		#region//＊＊＊＊＊＊ 最新のバージョンを返します ＊＊＊＊＊＊
@@ -1165,34 +1162,34 @@ namespace StoryEditor
 			//
 			try
 			{
-				string s;
+				string strNewVersion;
 				// The version text is read as code page 932 (Shift_JIS).
 				Encoding enc = Encoding.GetEncoding(932);
 				using (WebClient wc = new WebClient())
 				using (Stream st = wc.OpenRead(file))
 				using (StreamReader sr = new StreamReader(st, enc))
 				{
-					s = sr.ReadToEnd();
+					strNewVersion = sr.ReadToEnd();
 				}
 				//
-				string v = Application.ProductVersion;
-				string[] sv = s.Split('.');
-				string[] vv = v.Split('.');
+				string strVersion = Application.ProductVersion;
+				string[] newParts = strNewVersion.Split('.');
+				string[] parts = strVersion.Split('.');
 				// Both versions must have exactly four dot-separated parts, or no update is
 				// reported.
-				if (sv.Length != 4) return false;
-				if (vv.Length != 4) return false;
+				if (newParts.Length != 4) return false;
+				if (parts.Length != 4) return false;
 				//
 				for (int i = 0; i < 4; i++)
 				{
-					int ss = int.Parse(sv[i]);
-					int vv2 = int.Parse(vv[i]);
-					if (ss > vv2)
+					int iNew = int.Parse(newParts[i]);
+					int iPart = int.Parse(parts[i]);
+					if (iNew > iPart)
 					{
 						ret = true;
 						break;
 					}
-					else if (ss < vv2)
+					else if (iNew < iPart)
 					{
 						ret = false;
 						break;
@@ -1228,9 +1225,7 @@ namespace StoryEditor
 				true , true , "/1"))
 			{
 				//
-				string s = "https://developer-site.example/soft/StoryEditor/index.php";
-
-				CCodePack.shell(s);
+				CCodePack.shell("https://developer-site.example/soft/StoryEditor/index.php");
 			}
 		}
 

@@ -75,8 +75,7 @@ namespace StoryEditor
     {
         foreach (TreeNode node in Parentnode.Nodes)
         {
-            var board = new CStoryBoard();
-            board = (CStoryBoard) node.Tag;
+            var board = (CStoryBoard) node.Tag;
             var story = exportXmlDocument.CreateElement("Board");
             story.SetAttribute("type", board.storyType);
             story.SetAttribute("title", board.title);
@@ -126,8 +125,7 @@ namespace StoryEditor
     {
       if (node != null)
       {
-        var board = new CStoryBoard();
-        board = (CStoryBoard) node.Tag;
+        var board = (CStoryBoard) node.Tag;
         return board.storyType;
       }
       else
@@ -146,9 +144,8 @@ namespace StoryEditor
       // The newline after the declaration only affects layout. The reader skips whitespace nodes.
       var newLine = exportXmlDocument.CreateWhitespace(Environment.NewLine);
       exportXmlDocument.AppendChild(newLine);
-      var board = new CStoryBoard();
       // This assumes at least one root node. The save path never checks for an empty tree.
-      board = (CStoryBoard) treeView.Nodes[0].Tag;
+      var board = (CStoryBoard) treeView.Nodes[0].Tag;
       var rootStory = exportXmlDocument.CreateElement("root");
       rootStory.SetAttribute("type", board.storyType);
       rootStory.SetAttribute("title", board.title);
@@ -1006,15 +1003,15 @@ namespace StoryEditor
       var itemText = ((ToolStripMenuItem)sender).Text;
       var insertStrLen = itemText.Length;
       var iIndex = azukiBody.Document.CaretIndex;
-      int loc1, loc2;
-      // The current selection range is captured first. Its end is then shifted by the inserted
-      // length so the selection covers the text that moves right.
-      azukiBody.Document.GetCaretIndex(out loc1, out loc2);
-      loc2 += insertStrLen;
+      int iLine, iColumn;
+      // The caret's line and column are captured first. The column is then shifted by the
+      // inserted length so the caret ends up after the inserted text.
+      azukiBody.Document.GetCaretIndex(out iLine, out iColumn);
+      iColumn += insertStrLen;
       // The whole document text is replaced with the inserted copy, not only the caret region.
       // Replacing Document.Text resets the caret, which is why the caret is set again afterwards.
       azukiBody.Document.Text = azukiBody.Document.Text.Insert(iIndex, itemText);
-      azukiBody.Document.SetCaretIndex(loc1, loc2);
+      azukiBody.Document.SetCaretIndex(iLine, iColumn);
     }
 
     #endregion
@@ -1076,7 +1073,7 @@ namespace StoryEditor
       wikiAction();
     }
 
-    private void dictionaryActoon()
+    private void dictionaryAction()
     {
       if (Settings.Default.frmDictionaryPoint.X == 0)
       {
@@ -1112,17 +1109,17 @@ namespace StoryEditor
 
     private void dictionaryMenu_Click(object sender, EventArgs e)
     {
-      dictionaryActoon();
+      dictionaryAction();
     }
 
     private void dictionaryTool_Click(object sender, EventArgs e)
     {
-      dictionaryActoon();
+      dictionaryAction();
     }
 
     private void dictionarySubMenu_Click(object sender, EventArgs e)
     {
-      dictionaryActoon();
+      dictionaryAction();
     }
 
     private void createAction()
